@@ -75,7 +75,7 @@ internal partial class Module1
     [SpecialName]
     internal static unsafe Handle_Graphic3d_SequenceNodeOfSequenceOfStructure* aih(Handle_Graphic3d_SequenceNodeOfSequenceOfStructure* self, Handle_Graphic3d_SequenceNodeOfSequenceOfStructure* aHandle)
     {
-        vm((Handle_TCollection_SeqNode*)self, (Handle_TCollection_SeqNode*)aHandle);
+        AssignTCollectionSeqNode((Handle_TCollection_SeqNode*)self, (Handle_TCollection_SeqNode*)aHandle);
         return self;
     }
 
@@ -187,6 +187,14 @@ internal partial class Module1
         return self;
     }
 
+    [SpecialName]
+    internal static unsafe Handle_Standard_Transient* ow(Handle_Standard_Transient* self, Handle_Standard_Transient* aHandle)
+    {
+        *(int*)self = *(int*)aHandle;
+        anq(self);
+        return self;
+    }
+
     internal static unsafe Handle_Standard_Transient* ajc(Handle_Standard_Transient* self, Handle_Standard_Transient* aHandle)
     {
         aqd(self, avm(aHandle));
@@ -238,6 +246,58 @@ internal partial class Module1
     {
         ow((Handle_Standard_Transient*)self, (Standard_Transient*)anItem);
         return self;
+    }
+
+    [SpecialName]
+    internal static unsafe Handle_MMgt_TShared* ph(Handle_MMgt_TShared* self, Handle_MMgt_TShared* aHandle)
+    {
+        ow((Handle_Standard_Transient*)self, (Handle_Standard_Transient*)aHandle);
+        return self;
+    }
+
+    internal static unsafe void pj(Handle_MMgt_TShared* self)
+    {
+        EndScope((Handle_Standard_Transient*)self);
+    }
+
+    [SpecialName]
+    internal static unsafe Handle_TCollection_MapNode* pi(Handle_TCollection_MapNode* self, Handle_TCollection_MapNode* aHandle)
+    {
+        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        return self;
+    }
+
+    [SpecialName]
+    internal static unsafe Handle_Aspect_Grid* uv(Handle_Aspect_Grid* self, Handle_Aspect_Grid* aHandle)
+    {
+        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        return self;
+    }
+
+    [SpecialName]
+    internal static unsafe Handle_Graphic3d_Structure* uu(Handle_Graphic3d_Structure* self, Handle_Graphic3d_Structure* aHandle)
+    {
+        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        return self;
+    }
+
+    [SpecialName]
+    internal static unsafe Handle_Aspect_PixMap* pw(Handle_Aspect_PixMap* self, Handle_Aspect_PixMap* aHandle)
+    {
+        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        return self;
+    }
+
+    [SpecialName]
+    internal static unsafe Handle_Standard_Persistent* op(Handle_Standard_Persistent* self, Handle_Standard_Persistent* aHandle)
+    {
+        ow((Handle_Standard_Transient*)self, (Handle_Standard_Transient*)aHandle);
+        return self;
+    }
+
+    internal static unsafe void aoj(Handle_Standard_Persistent* self)
+    {
+        EndScope((Handle_Standard_Transient*)self);
     }
 
     internal static unsafe Quantity_Color* ajh(Quantity_Color* self, Quantity_Color* Other)
@@ -301,6 +361,18 @@ internal partial class Module1
         return result;
     }
 
+    [SpecialName]
+    internal static unsafe TopLoc_SListOfItemLocation* ann(TopLoc_SListOfItemLocation* self, TopLoc_SListOfItemLocation* other)
+    {
+        AssignTopLocSListNodeOfSListOfItemLocation((Handle_TopLoc_SListNodeOfSListOfItemLocation*)self, (Handle_TopLoc_SListNodeOfSListOfItemLocation*)other);
+        return self;
+    }
+
+    internal static unsafe void xr(TopLoc_SListOfItemLocation* self)
+    {
+        ReleaseTopLocSListNodeOfSListOfItemLocation((Handle_TopLoc_SListNodeOfSListOfItemLocation*)self);
+    }
+
     internal static unsafe uint ajr(AIS_InteractiveObject* self)
     {
         uint result = (uint)(*(int*)((nint)self + 148));
@@ -331,6 +403,11 @@ internal partial class Module1
         return self;
     }
 
+    internal static unsafe void adu(Handle_CDM_Document* self)
+    {
+        EndScope((Handle_Standard_Transient*)self);
+    }
+
     internal static unsafe Handle_TDocStd_Document* aju(Handle_TDocStd_Document* self, Handle_TDocStd_Document* aHandle)
     {
         aqd((Handle_Standard_Transient*)self, avm((Handle_Standard_Transient*)aHandle));
@@ -354,6 +431,11 @@ internal partial class Module1
     {
         ph((Handle_MMgt_TShared*)self, (MMgt_TShared*)anItem);
         return self;
+    }
+
+    internal static unsafe void ady(Handle_TDF_Attribute* self)
+    {
+        pj((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe XCAFDoc_ShapeTool* ajw(Handle_XCAFDoc_ShapeTool* self)
@@ -408,6 +490,19 @@ internal partial class Module1
         aqe(target, (TDF_LabelNode**)self);
         TDF_Label* result = target;
         return result;
+    }
+
+    [SpecialName]
+    internal static unsafe TDF_Label* aqj(TDF_Label* self, TDF_Label* other)
+    {
+        *(int*)self = *(int*)other;
+        return self;
+    }
+
+    internal static unsafe TDF_Label* aqe(TDF_Label* self, TDF_LabelNode** node)
+    {
+        *(int*)self = *(int*)node;
+        return self;
     }
 
     internal static unsafe Handle_TNaming_NamedShape* afs(Handle_TNaming_NamedShape* self)
@@ -521,6 +616,13 @@ internal partial class Module1
     internal static unsafe Handle_TDocStd_Application* agl(Handle_TDocStd_Application* self, TDocStd_Application* anItem)
     {
         agk((Handle_CDF_Application*)self, (CDF_Application*)anItem);
+        return self;
+    }
+
+    [SpecialName]
+    internal static unsafe Handle_TDocStd_Application* agl(Handle_TDocStd_Application* self, Handle_TDocStd_Application* aHandle)
+    {
+        ow((Handle_Standard_Transient*)self, (Handle_Standard_Transient*)aHandle);
         return self;
     }
 
@@ -945,7 +1047,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe void ami(object value)
     {
-        nj = 0;
+        nj = null;
         amj(value);
     }
 

@@ -3,25 +3,25 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TopoDS_TSolid* AssignTSolidHandle(Handle_TopoDS_TSolid* target, Handle_TopoDS_TSolid* aHandle)
     {
-        xp((Handle_TopoDS_TShape*)target, (Handle_TopoDS_TShape*)aHandle);
+        AssignTopoDSTShape((Handle_TopoDS_TShape*)target, (Handle_TopoDS_TShape*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TopoDS_TCompSolid* AssignTCompSolidHandle(Handle_TopoDS_TCompSolid* target, Handle_TopoDS_TCompSolid* aHandle)
     {
-        xp((Handle_TopoDS_TShape*)target, (Handle_TopoDS_TShape*)aHandle);
+        AssignTopoDSTShape((Handle_TopoDS_TShape*)target, (Handle_TopoDS_TShape*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TopoDS_TCompound* AssignTCompoundHandle(Handle_TopoDS_TCompound* target, Handle_TopoDS_TCompound* aHandle)
     {
-        xp((Handle_TopoDS_TShape*)target, (Handle_TopoDS_TShape*)aHandle);
+        AssignTopoDSTShape((Handle_TopoDS_TShape*)target, (Handle_TopoDS_TShape*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Geom_Surface* AssignGeomSurfaceHandle(Handle_Geom_Surface* target, Handle_Geom_Surface* aHandle)
     {
-        yy((Handle_Geom_Geometry*)target, (Handle_Geom_Geometry*)aHandle);
+        AssignGeomGeometry((Handle_Geom_Geometry*)target, (Handle_Geom_Geometry*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -33,7 +33,7 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Geom_Curve* AssignGeomCurveHandle(Handle_Geom_Curve* target, Handle_Geom_Curve* aHandle)
     {
-        yy((Handle_Geom_Geometry*)target, (Handle_Geom_Geometry*)aHandle);
+        AssignGeomGeometry((Handle_Geom_Geometry*)target, (Handle_Geom_Geometry*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -73,7 +73,7 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TopoDS_TFace* AssignTopoDSTFaceHandle(Handle_TopoDS_TFace* target, Handle_TopoDS_TFace* aHandle)
     {
-        xp((Handle_TopoDS_TShape*)target, (Handle_TopoDS_TShape*)aHandle);
+        AssignTopoDSTShape((Handle_TopoDS_TShape*)target, (Handle_TopoDS_TShape*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -84,12 +84,12 @@ internal partial class Module1
     }
     internal static unsafe void DestroyTopoDSTFaceHandle(Handle_TopoDS_TFace* target)
     {
-        xw((Handle_TopoDS_TShape*)target);
+        ReleaseTopoDSTShape((Handle_TopoDS_TShape*)target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TopoDS_TVertex* AssignTopoDSTVertexHandle(Handle_TopoDS_TVertex* target, Handle_TopoDS_TVertex* aHandle)
     {
-        xp((Handle_TopoDS_TShape*)target, (Handle_TopoDS_TShape*)aHandle);
+        AssignTopoDSTShape((Handle_TopoDS_TShape*)target, (Handle_TopoDS_TShape*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -100,7 +100,7 @@ internal partial class Module1
     }
     internal static unsafe void DestroyTopoDSTVertexHandle(Handle_TopoDS_TVertex* target)
     {
-        xw((Handle_TopoDS_TShape*)target);
+        ReleaseTopoDSTShape((Handle_TopoDS_TShape*)target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_BRep_PointRepresentation* AssignPointRepresentationHandle(Handle_BRep_PointRepresentation* target, Handle_BRep_PointRepresentation* aHandle)
@@ -237,7 +237,7 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_SequenceNodeOfSeqOfRoot* AssignSeqOfRootNodeHandle(Handle_Storage_SequenceNodeOfSeqOfRoot* target, Handle_Storage_SequenceNodeOfSeqOfRoot* aHandle)
     {
-        vm((Handle_TCollection_SeqNode*)target, (Handle_TCollection_SeqNode*)aHandle);
+        AssignTCollectionSeqNode((Handle_TCollection_SeqNode*)target, (Handle_TCollection_SeqNode*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -293,7 +293,7 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TColStd_SequenceNodeOfSequenceOfTransient* AssignSequenceOfTransientNodeHandle(Handle_TColStd_SequenceNodeOfSequenceOfTransient* target, Handle_TColStd_SequenceNodeOfSequenceOfTransient* aHandle)
     {
-        vm((Handle_TCollection_SeqNode*)target, (Handle_TCollection_SeqNode*)aHandle);
+        AssignTCollectionSeqNode((Handle_TCollection_SeqNode*)target, (Handle_TCollection_SeqNode*)aHandle);
         return target;
     }
     internal static unsafe void DestroySequenceOfTransient(TColStd_SequenceOfTransient* target)
@@ -303,7 +303,7 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TopTools_SequenceNodeOfSequenceOfShape* AssignSequenceOfShapeNodeHandle(Handle_TopTools_SequenceNodeOfSequenceOfShape* target, Handle_TopTools_SequenceNodeOfSequenceOfShape* aHandle)
     {
-        vm((Handle_TCollection_SeqNode*)target, (Handle_TCollection_SeqNode*)aHandle);
+        AssignTCollectionSeqNode((Handle_TCollection_SeqNode*)target, (Handle_TCollection_SeqNode*)aHandle);
         return target;
     }
     internal static unsafe void DestroySequenceOfShape(TopTools_SequenceOfShape* target)
@@ -449,7 +449,7 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TColStd_SequenceNodeOfSequenceOfInteger* AssignSequenceOfIntegerNodeHandle(Handle_TColStd_SequenceNodeOfSequenceOfInteger* target, Handle_TColStd_SequenceNodeOfSequenceOfInteger* aHandle)
     {
-        vm((Handle_TCollection_SeqNode*)target, (Handle_TCollection_SeqNode*)aHandle);
+        AssignTCollectionSeqNode((Handle_TCollection_SeqNode*)target, (Handle_TCollection_SeqNode*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]

@@ -1,0 +1,32 @@
+using Xunit;
+
+// Handles are 4 bytes, so the tests keep them in ints.
+public unsafe class TransientHandleTests
+{
+    internal static int Count(void* item) => ((int*)item)[1];
+
+    [Fact]
+    public void TypedHandlesCountTheirObjectAndTheLastOneFreesIt()
+    {
+        var item = (AIS_InteractiveObject*)Module1.ajb(40);
+        int held, copy, other;
+        Module1.wi((Handle_AIS_InteractiveObject*)&held, item);
+        Assert.Equal(1, Count(item));
+
+        Module1.AssignAISShape((Handle_AIS_Shape*)&copy, (Handle_AIS_Shape*)&held);
+        Assert.Equal(2, Count(item));
+        Assert.Equal(1, Module1.aje((Handle_Standard_Transient*)&held, (Handle_Standard_Transient*)&copy));
+
+        Module1.ow((Handle_Standard_Transient*)&other);
+        Module1.ajc((Handle_Standard_Transient*)&other, (Handle_Standard_Transient*)&copy);
+        Assert.Equal(3, Count(item));
+        Assert.True(Module1.ajg((Handle_Standard_Transient*)&other) == item);
+
+        Module1.ReleaseAISInteractiveObject((Handle_AIS_InteractiveObject*)&held);
+        Module1.ReleaseAISInteractiveObject((Handle_AIS_InteractiveObject*)&copy);
+        Assert.Equal(1, Count(item));
+        Module1.aks((Handle_AIS_InteractiveContext*)&other);
+        Assert.Equal(1, Module1.ajf((Handle_Standard_Transient*)&other, (Standard_Transient*)item));
+        Assert.True(item == Module1.ajb(40));
+    }
+}
