@@ -146,17 +146,22 @@ internal partial class Module1
     // node: {vtable, count, next +8, previous +12, value +16}.
     private static unsafe void ClearSequence(void* self, NodeRelease release)
     {
-        int node = *(int*)self;
+        FreeNodes(*(int*)self, release);
+        for (int i = 0; i < 5; i++)
+        {
+            ((int*)self)[i] = 0;
+        }
+    }
+
+    // Sequence and map nodes are chained through +8: each releases what it holds, then is freed.
+    private static unsafe void FreeNodes(int node, NodeRelease release)
+    {
         while (node != 0)
         {
             int next = *(int*)(node + 8);
             release((byte*)node);
             Free((void*)node);
             node = next;
-        }
-        for (int i = 0; i < 5; i++)
-        {
-            ((int*)self)[i] = 0;
         }
     }
 
@@ -190,14 +195,7 @@ internal partial class Module1
         {
             for (int i = 0; i < header[1]; i++)
             {
-                int node = buckets[i];
-                while (node != 0)
-                {
-                    int next = *(int*)(node + 8);
-                    release((byte*)node);
-                    Free((void*)node);
-                    node = next;
-                }
+                FreeNodes(buckets[i], release);
             }
             Free(buckets);
         }
