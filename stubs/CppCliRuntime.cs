@@ -191,7 +191,10 @@ internal partial class Module1
 
     internal static void _app_exit_callback()
     {
-        amu();
+        if (mb == c.Progress.State.Finished)
+        {
+            amu();
+        }
     }
 
     internal static void _exit_callback()
