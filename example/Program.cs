@@ -9,7 +9,7 @@ internal static unsafe class Program
 
     private static void Main()
     {
-        Console.WriteLine($"module started: initialized {Module1.mi}, default domain {Module1.md}, lock {Module1.amm()}");
+        Console.WriteLine($"module started: initialized {Module1.Initialized}, default domain {Module1.IsDefaultDomain}, lock {Module1.IsLockInitialized()}");
 
         var item = (AIS_InteractiveObject*)Module1.ajb(200);
         int held, copy, other;
@@ -32,6 +32,6 @@ internal static unsafe class Program
         Console.WriteLine($"last handle released: object freed, its block handed out again {item == Module1.ajb(200)}");
 
         AppDomain.CurrentDomain.ProcessExit += (sender, arguments) =>
-            Console.WriteLine($"after the module's exit: native {Module1.ms}, per-process {Module1.mq}, lock {Module1.amm()}, startup {Module1.__native_startup_state}");
+            Console.WriteLine($"after the module's exit: native {Module1.NativeInitialized}, per-process {Module1.ProcessInitialized}, lock {Module1.IsLockInitialized()}, startup {Module1.__native_startup_state}");
     }
 }

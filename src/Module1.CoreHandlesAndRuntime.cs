@@ -722,7 +722,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool akv()
+    internal static bool IsInDllMain()
     {
         int flag;
         flag = __native_dllmain_reason != uint.MaxValue ? 1 : 0;
@@ -731,7 +731,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool akw()
+    internal static bool IsInProcessAttach()
     {
         int flag;
         flag = __native_dllmain_reason == 1u ? 1 : 0;
@@ -740,7 +740,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool akx()
+    internal static bool IsInProcessDetach()
     {
         int flag;
         flag = __native_dllmain_reason == 0u ? 1 : 0;
@@ -749,7 +749,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool aky()
+    internal static bool IsInVcclrit()
     {
         int flag;
         flag = __native_vcclrit_reason != uint.MaxValue ? 1 : 0;
@@ -758,30 +758,30 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool akz()
+    internal static bool IsSafeForManagedCode()
     {
         bool result;
-        if (!akv())
+        if (!IsInDllMain())
         {
             result = true;
         }
         else
         {
-            if (aky())
+            if (IsInVcclrit())
             {
                 result = true;
             }
             else
             {
                 int flag;
-                flag = !akw() && !akx() ? 1 : 0;
+                flag = !IsInProcessAttach() && !IsInProcessDetach() ? 1 : 0;
                 result = flag != 0;
             }
         }
         return result;
     }
 
-    internal static unsafe int ala(void* cookie)
+    internal static unsafe int DefaultDomainCallback(void* cookie)
     {
         GC.KeepAlive((object)int.MaxValue);
         int result = 0;
@@ -789,12 +789,12 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ald()
+    internal static bool NeedsProcessInitialization()
     {
         int flag;
-        if (!alb() || mq)
+        if (!HasPerProcessParts() || ProcessInitialized)
         {
-            if (!alc() || ms || __native_startup_state != __enative_startup_state.__uninitialized)
+            if (!HasNativeParts() || NativeInitialized || __native_startup_state != __enative_startup_state.__uninitialized)
             {
                 flag = 0;
             }
@@ -812,127 +812,127 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ale()
+    internal static bool IsDefaultDomainEntered()
     {
-        bool result = mr;
+        bool result = DefaultDomainEntered;
         return result;
     }
 
-    internal static void alg()
+    internal static void ResetInitialized()
     {
-        mi = 0;
+        Initialized = 0;
     }
 
-    internal static void alh()
+    internal static void ResetUninitialized()
     {
-        ly = 0;
+        Uninitialized = 0;
     }
 
-    internal static void ali()
+    internal static void ResetIsDefaultDomain()
     {
-        md = false;
+        IsDefaultDomain = false;
     }
 
-    internal static void alj()
+    internal static void ResetVtableProgress()
     {
-        ml = default(c.Progress.State);
+        VtableProgress = default(CrtImplementationDetails.Progress.State);
     }
 
-    internal static void alk()
+    internal static void ResetNativeProgress()
     {
-        mg = default(c.Progress.State);
+        NativeProgress = default(CrtImplementationDetails.Progress.State);
     }
 
-    internal static void all()
+    internal static void ResetProcessProgress()
     {
-        mo = default(c.Progress.State);
+        ProcessProgress = default(CrtImplementationDetails.Progress.State);
     }
 
-    internal static void alm()
+    internal static void ResetAppDomainProgress()
     {
-        mb = default(c.Progress.State);
+        AppDomainProgress = default(CrtImplementationDetails.Progress.State);
     }
 
-    internal static unsafe void alo(c.LanguageSupport* self)
+    internal static unsafe void InitializeDefaultDomain(CrtImplementationDetails.LanguageSupport* self)
     {
-        ame((fz*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        alf();
+        SetGCRoot((gcroot_String*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        EnterDefaultDomain();
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void als(c.LanguageSupport* self)
+    internal static unsafe void RegisterUnloadEvents(CrtImplementationDetails.LanguageSupport* self)
     {
         EventHandler handler = null;
-        ame((fz*)self, "The C++ module failed to load during registration for the unload events.\n");
-        handler = new EventHandler(alx);
-        aur(handler);
+        SetGCRoot((gcroot_String*)self, "The C++ module failed to load during registration for the unload events.\n");
+        handler = new EventHandler(OnDomainUnload);
+        RegisterUnloadHandler(handler);
     }
 
-    internal static void alu()
+    internal static void UninitializeAppDomain()
     {
         _app_exit_callback();
     }
 
-    internal static unsafe int alv(void* cookie)
+    internal static unsafe int UninitializeDefaultDomain(void* cookie)
     {
         Debug.Assert(AppDomain.CurrentDomain.IsDefaultAppDomain(), "This function must be called in the default domain");
         _exit_callback();
-        mq = false;
-        if (nb)
+        ProcessInitialized = false;
+        if (NativeInitializedByModule)
         {
             _cexit();
             __native_startup_state = __enative_startup_state.__uninitialized;
-            nb = false;
+            NativeInitializedByModule = false;
         }
-        ms = false;
+        NativeInitialized = false;
         int result = 0;
         return result;
     }
 
     [PrePrepareMethod()]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    internal static void alx(object source, EventArgs arguments)
+    internal static void OnDomainUnload(object source, EventArgs arguments)
     {
-        if (mi != 0 && Interlocked.Exchange(ref ly, 1) == 0)
+        if (Initialized != 0 && Interlocked.Exchange(ref Uninitialized, 1) == 0)
         {
             int last;
-            last = Interlocked.Decrement(ref mt) == 0 ? 1 : 0;
+            last = Interlocked.Decrement(ref InitializationCount) == 0 ? 1 : 0;
             bool isLast = last != 0;
-            alu();
+            UninitializeAppDomain();
             if (isLast)
             {
-                alw();
+                ExitDefaultDomain();
             }
         }
     }
 
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
-    internal static unsafe void aly(c.LanguageSupport* self, Exception innerException)
+    internal static unsafe void CleanupAfterFailure(CrtImplementationDetails.LanguageSupport* self, Exception innerException)
     {
         Exception error = null;
         bool isLast;
         try
         {
             int last;
-            last = Interlocked.Decrement(ref mt) == 0 ? 1 : 0;
+            last = Interlocked.Decrement(ref InitializationCount) == 0 ? 1 : 0;
             isLast = last != 0;
-            alu();
+            UninitializeAppDomain();
             if (isLast)
             {
-                alw();
+                ExitDefaultDomain();
             }
         }
         catch (Exception caught)
         {
             error = caught;
-            auq(innerException, error);
+            ThrowModuleLoadCleanupException(innerException, error);
         }
     }
 
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    internal static unsafe void alz(c.LanguageSupport* self)
+    internal static unsafe void Initialize(CrtImplementationDetails.LanguageSupport* self)
     {
         bool incremented;
         Exception error = null;
@@ -940,42 +940,42 @@ internal partial class Module1
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            ame((fz*)self, "The C++ module failed to load.\n");
+            SetGCRoot((gcroot_String*)self, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
             }
             finally
             {
-                Interlocked.Increment(ref mt);
+                Interlocked.Increment(ref InitializationCount);
                 incremented = true;
             }
-            alt(self);
+            InitializeModule(self);
         }
         catch (Exception caught)
         {
             error = caught;
             if (incremented)
             {
-                aly(self, error);
+                CleanupAfterFailure(self, error);
             }
-            auo(amf((fz*)self), error);
+            ThrowModuleLoadException(GetGCRoot((gcroot_String*)self), error);
         }
     }
 
-    internal static unsafe c.LanguageSupport* ama(c.LanguageSupport* self)
+    internal static unsafe CrtImplementationDetails.LanguageSupport* ConstructLanguageSupport(CrtImplementationDetails.LanguageSupport* self)
     {
-        amc((fz*)self);
+        ConstructGCRoot((gcroot_String*)self);
         return self;
     }
 
-    internal static unsafe void amb(c.LanguageSupport* self)
+    internal static unsafe void DestroyLanguageSupport(CrtImplementationDetails.LanguageSupport* self)
     {
-        amd((fz*)self);
+        DestroyGCRoot((gcroot_String*)self);
     }
 
     [DebuggerStepThrough]
-    internal static unsafe fz* amc(fz* self)
+    internal static unsafe gcroot_String* ConstructGCRoot(gcroot_String* self)
     {
         IntPtr pointer = (nint)GCHandle.Alloc((object)null);
         *(int*)self = (int)pointer.ToPointer();
@@ -983,7 +983,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void amd(fz* self)
+    internal static unsafe void DestroyGCRoot(gcroot_String* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -992,9 +992,9 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static unsafe fz* ame(fz* self, string text)
+    internal static unsafe gcroot_String* SetGCRoot(gcroot_String* self, string text)
     {
-        fz* result;
+        gcroot_String* result;
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
         handle.Target = (object)text;
@@ -1002,7 +1002,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe string amf(fz* self)
+    internal static unsafe string GetGCRoot(gcroot_String* self)
     {
         string result;
         IntPtr pointer = new IntPtr(*(int*)self);
@@ -1013,7 +1013,7 @@ internal partial class Module1
 
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [SecurityPermission(SecurityAction.Assert, UnmanagedCode = true)]
-    internal static unsafe int amg(_EXCEPTION_POINTERS* pExPtrs)
+    internal static unsafe int UnwindFilter(_EXCEPTION_POINTERS* pExPtrs)
     {
         int result;
         EHExceptionRecord* record = (EHExceptionRecord*)*(int*)pExPtrs;
@@ -1029,12 +1029,12 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static unsafe ValueType amh()
+    internal static unsafe ValueType GetLockHandle()
     {
         ValueType result;
-        if (nj != null)
+        if (LockHandle != null)
         {
-            IntPtr pointer = new IntPtr(nj);
+            IntPtr pointer = new IntPtr(LockHandle);
             result = (ValueType)GCHandle.FromIntPtr(pointer);
         }
         else
@@ -1045,67 +1045,67 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void ami(object value)
+    internal static unsafe void SetLockObject(object value)
     {
-        nj = null;
-        amj(value);
+        LockHandle = null;
+        AllocateLockHandle(value);
     }
 
     [DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool amm()
+    internal static bool IsLockInitialized()
     {
         int initialized;
-        initialized = amk() != null ? 1 : 0;
+        initialized = GetLockObject() != null ? 1 : 0;
         bool result = initialized != 0;
         return result;
     }
 
     [DebuggerStepThrough]
-    internal static void amn()
+    internal static void AddLockReference()
     {
-        if (!amm())
+        if (!IsLockInitialized())
         {
-            ami(new object());
-            nk = 0;
+            SetLockObject(new object());
+            LockReferenceCount = 0;
         }
-        nk = nk + 1;
+        LockReferenceCount = LockReferenceCount + 1;
     }
 
     [DebuggerStepThrough]
-    internal static void amo()
+    internal static void RemoveLockReference()
     {
         byte positive;
-        positive = (byte)(nk > 0 ? 1 : 0);
+        positive = (byte)(LockReferenceCount > 0 ? 1 : 0);
         Debug.Assert(positive != 0, "Reference count must be greater than zero");
-        nk = nk - 1;
-        if (nk == 0)
+        LockReferenceCount = LockReferenceCount - 1;
+        if (LockReferenceCount == 0)
         {
-            Debug.Assert(amm(), "Lock must be initialized");
-            aml();
+            Debug.Assert(IsLockInitialized(), "Lock must be initialized");
+            FreeLockHandle();
         }
     }
 
     [DebuggerStepThrough]
-    internal static void amp()
+    internal static void EnterLock()
     {
-        Monitor.Enter(amk());
+        Monitor.Enter(GetLockObject());
     }
 
     [DebuggerStepThrough]
-    internal static void amq()
+    internal static void ExitLock()
     {
-        Monitor.Exit(amk());
+        Monitor.Exit(GetLockObject());
     }
 
     [DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool amr()
+    internal static bool TryEnterLock()
     {
         bool taken = false;
-        if (amm())
+        if (IsLockInitialized())
         {
-            amp();
+            EnterLock();
             taken = true;
         }
         bool result = taken;
@@ -1114,12 +1114,12 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ams()
+    internal static bool TryExitLock()
     {
         bool released = false;
-        if (amm())
+        if (IsLockInitialized())
         {
-            amq();
+            ExitLock();
             released = true;
         }
         bool result = released;
@@ -1128,16 +1128,16 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool amt()
+    internal static bool TakeLockReference()
     {
-        amn();
-        bool result = amm();
+        AddLockReference();
+        bool result = IsLockInitialized();
         return result;
     }
 
     [DebuggerStepThrough]
-    internal static void amu()
+    internal static void ReleaseLockReference()
     {
-        amo();
+        RemoveLockReference();
     }
 }

@@ -5,7 +5,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace c
+namespace CrtImplementationDetails
 {
     // Its error message, an fz, lies at +0.
     [StructLayout(LayoutKind.Sequential, Size = 4)]
@@ -47,7 +47,7 @@ namespace std
 
 // A gcroot: a GCHandle kept in 4 bytes.
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-internal struct fz { }
+internal struct gcroot_String { }
 
 internal enum __enative_startup_state { __uninitialized, __initializing, __initialized }
 
@@ -62,146 +62,146 @@ internal partial class Module1
     internal static uint __native_dllmain_reason = uint.MaxValue;
     internal static uint __native_vcclrit_reason = uint.MaxValue;
     internal static __enative_startup_state __native_startup_state;
-    internal static int mi;
-    internal static int ly;
-    internal static int mt;
-    internal static bool md;
-    internal static bool mq;
-    internal static bool ms;
-    internal static bool mr;
-    internal static bool nb;
-    internal static c.Progress.State ml;
-    internal static c.Progress.State mg;
-    internal static c.Progress.State mo;
-    internal static c.Progress.State mb;
-    internal static unsafe void* nj;
-    internal static int nk;
+    internal static int Initialized;
+    internal static int Uninitialized;
+    internal static int InitializationCount;
+    internal static bool IsDefaultDomain;
+    internal static bool ProcessInitialized;
+    internal static bool NativeInitialized;
+    internal static bool DefaultDomainEntered;
+    internal static bool NativeInitializedByModule;
+    internal static CrtImplementationDetails.Progress.State VtableProgress;
+    internal static CrtImplementationDetails.Progress.State NativeProgress;
+    internal static CrtImplementationDetails.Progress.State ProcessProgress;
+    internal static CrtImplementationDetails.Progress.State AppDomainProgress;
+    internal static unsafe void* LockHandle;
+    internal static int LockReferenceCount;
 
     // The module's start.
     static unsafe Module1()
     {
-        c.LanguageSupport support;
-        ama(&support);
+        CrtImplementationDetails.LanguageSupport support;
+        ConstructLanguageSupport(&support);
         try
         {
-            if (akz())
+            if (IsSafeForManagedCode())
             {
-                alz(&support);
+                Initialize(&support);
             }
         }
         finally
         {
-            amb(&support);
+            DestroyLanguageSupport(&support);
         }
     }
 
-    internal static unsafe void alt(c.LanguageSupport* self)
+    internal static unsafe void InitializeModule(CrtImplementationDetails.LanguageSupport* self)
     {
-        alg();
-        alh();
-        ali();
-        alj();
-        alk();
-        all();
-        alm();
-        md = AppDomain.CurrentDomain.IsDefaultAppDomain();
-        if (md)
+        ResetInitialized();
+        ResetUninitialized();
+        ResetIsDefaultDomain();
+        ResetVtableProgress();
+        ResetNativeProgress();
+        ResetProcessProgress();
+        ResetAppDomainProgress();
+        IsDefaultDomain = AppDomain.CurrentDomain.IsDefaultAppDomain();
+        if (IsDefaultDomain)
         {
-            alo(self);
+            InitializeDefaultDomain(self);
         }
-        if (ald())
+        if (NeedsProcessInitialization())
         {
-            ame((fz*)self, "The C++ module failed to load during native initialization.\n");
-            mg = c.Progress.State.Started;
+            SetGCRoot((gcroot_String*)self, "The C++ module failed to load during native initialization.\n");
+            NativeProgress = CrtImplementationDetails.Progress.State.Started;
             __native_startup_state = __enative_startup_state.__initialized;
-            ms = true;
-            nb = true;
-            mg = c.Progress.State.Finished;
-            ame((fz*)self, "The C++ module failed to load during process initialization.\n");
-            mo = c.Progress.State.Started;
-            amt();
-            mq = true;
-            mo = c.Progress.State.Finished;
+            NativeInitialized = true;
+            NativeInitializedByModule = true;
+            NativeProgress = CrtImplementationDetails.Progress.State.Finished;
+            SetGCRoot((gcroot_String*)self, "The C++ module failed to load during process initialization.\n");
+            ProcessProgress = CrtImplementationDetails.Progress.State.Started;
+            TakeLockReference();
+            ProcessInitialized = true;
+            ProcessProgress = CrtImplementationDetails.Progress.State.Finished;
         }
-        ame((fz*)self, "The C++ module failed to load during appdomain initialization.\n");
-        mb = c.Progress.State.Started;
-        amt();
-        mb = c.Progress.State.Finished;
-        mi = 1;
-        als(self);
+        SetGCRoot((gcroot_String*)self, "The C++ module failed to load during appdomain initialization.\n");
+        AppDomainProgress = CrtImplementationDetails.Progress.State.Started;
+        TakeLockReference();
+        AppDomainProgress = CrtImplementationDetails.Progress.State.Finished;
+        Initialized = 1;
+        RegisterUnloadEvents(self);
     }
 
-    internal static unsafe void alf()
+    internal static unsafe void EnterDefaultDomain()
     {
-        ala(null);
-        mr = true;
+        DefaultDomainCallback(null);
+        DefaultDomainEntered = true;
     }
 
-    internal static bool alb()
-    {
-        return true;
-    }
-
-    internal static bool alc()
+    internal static bool HasPerProcessParts()
     {
         return true;
     }
 
-    internal static unsafe void alw()
+    internal static bool HasNativeParts()
     {
-        if (ale())
+        return true;
+    }
+
+    internal static unsafe void ExitDefaultDomain()
+    {
+        if (IsDefaultDomainEntered())
         {
-            alv(null);
-            mr = false;
+            UninitializeDefaultDomain(null);
+            DefaultDomainEntered = false;
         }
     }
 
-    internal static void aur(EventHandler handler)
+    internal static void RegisterUnloadHandler(EventHandler handler)
     {
         AppDomain.CurrentDomain.DomainUnload += handler;
         AppDomain.CurrentDomain.ProcessExit += handler;
     }
 
-    internal static void auo(string message, Exception innerException)
+    internal static void ThrowModuleLoadException(string message, Exception innerException)
     {
-        throw new c.ModuleLoadException(message, innerException);
+        throw new CrtImplementationDetails.ModuleLoadException(message, innerException);
     }
 
-    internal static void auq(Exception innerException, Exception nestedException)
+    internal static void ThrowModuleLoadCleanupException(Exception innerException, Exception nestedException)
     {
-        throw new c.ModuleLoadException(nestedException.Message, new AggregateException(innerException, nestedException));
+        throw new CrtImplementationDetails.ModuleLoadException(nestedException.Message, new AggregateException(innerException, nestedException));
     }
 
-    internal static unsafe void amj(object value)
+    internal static unsafe void AllocateLockHandle(object value)
     {
-        nj = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+        LockHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
     }
 
-    internal static object amk()
+    internal static object GetLockObject()
     {
-        ValueType handle = amh();
+        ValueType handle = GetLockHandle();
         return handle != null ? ((GCHandle)handle).Target : null;
     }
 
-    internal static unsafe void aml()
+    internal static unsafe void FreeLockHandle()
     {
-        GCHandle.FromIntPtr(new IntPtr(nj)).Free();
-        nj = null;
+        GCHandle.FromIntPtr(new IntPtr(LockHandle)).Free();
+        LockHandle = null;
     }
 
     internal static void _app_exit_callback()
     {
-        if (mb == c.Progress.State.Finished)
+        if (AppDomainProgress == CrtImplementationDetails.Progress.State.Finished)
         {
-            amu();
+            ReleaseLockReference();
         }
     }
 
     internal static void _exit_callback()
     {
-        if (mq)
+        if (ProcessInitialized)
         {
-            amu();
+            ReleaseLockReference();
         }
     }
 

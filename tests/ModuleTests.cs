@@ -7,52 +7,52 @@ public unsafe class ModuleTests
 {
     private static void Restart()
     {
-        c.LanguageSupport support;
-        Module1.ama(&support);
-        Module1.alz(&support);
-        Module1.amb(&support);
+        CrtImplementationDetails.LanguageSupport support;
+        Module1.ConstructLanguageSupport(&support);
+        Module1.Initialize(&support);
+        Module1.DestroyLanguageSupport(&support);
     }
 
     [Fact]
     public void ModuleInitializerStartsTheModule()
     {
-        Assert.Equal(1, Module1.mi);
-        Assert.True(Module1.md);
-        Assert.False(Module1.ald());
-        Assert.True(Module1.ale());
-        Assert.True(Module1.amm());
+        Assert.Equal(1, Module1.Initialized);
+        Assert.True(Module1.IsDefaultDomain);
+        Assert.False(Module1.NeedsProcessInitialization());
+        Assert.True(Module1.IsDefaultDomainEntered());
+        Assert.True(Module1.IsLockInitialized());
     }
 
     [Fact]
     public void ExitRunsOnceAndClearsTheModulesState()
     {
-        Module1.alx(null, EventArgs.Empty);
-        Assert.False(Module1.mq || Module1.ms || Module1.nb || Module1.ale());
+        Module1.OnDomainUnload(null, EventArgs.Empty);
+        Assert.False(Module1.ProcessInitialized || Module1.NativeInitialized || Module1.NativeInitializedByModule || Module1.IsDefaultDomainEntered());
         Assert.Equal(__enative_startup_state.__uninitialized, Module1.__native_startup_state);
-        Assert.False(Module1.amm());
-        int count = Module1.mt;
-        Module1.alx(null, EventArgs.Empty);
-        Assert.Equal(count, Module1.mt);
+        Assert.False(Module1.IsLockInitialized());
+        int count = Module1.InitializationCount;
+        Module1.OnDomainUnload(null, EventArgs.Empty);
+        Assert.Equal(count, Module1.InitializationCount);
 
         Restart();
-        Assert.Equal(1, Module1.mi);
-        Assert.True(Module1.amm() && Module1.mq && Module1.ale());
+        Assert.Equal(1, Module1.Initialized);
+        Assert.True(Module1.IsLockInitialized() && Module1.ProcessInitialized && Module1.IsDefaultDomainEntered());
     }
 
     [Fact]
     public void LockIsFreedOnlyWhenEveryTakeIsReleased()
     {
-        Module1.alx(null, EventArgs.Empty);
-        Assert.False(Module1.amr());
-        Assert.True(Module1.amt());
-        Assert.True(Module1.amt());
-        Assert.True(Module1.amr());
-        Assert.True(Module1.ams());
-        Module1.amu();
-        Assert.True(Module1.amm());
-        Module1.amu();
-        Assert.False(Module1.amm());
-        Assert.False(Module1.ams());
+        Module1.OnDomainUnload(null, EventArgs.Empty);
+        Assert.False(Module1.TryEnterLock());
+        Assert.True(Module1.TakeLockReference());
+        Assert.True(Module1.TakeLockReference());
+        Assert.True(Module1.TryEnterLock());
+        Assert.True(Module1.TryExitLock());
+        Module1.ReleaseLockReference();
+        Assert.True(Module1.IsLockInitialized());
+        Module1.ReleaseLockReference();
+        Assert.False(Module1.IsLockInitialized());
+        Assert.False(Module1.TryExitLock());
         Restart();
     }
 
@@ -61,11 +61,11 @@ public unsafe class ModuleTests
     {
         try
         {
-            Assert.True(Module1.akz());
+            Assert.True(Module1.IsSafeForManagedCode());
             Module1.__native_dllmain_reason = 1;
-            Assert.False(Module1.akz());
+            Assert.False(Module1.IsSafeForManagedCode());
             Module1.__native_vcclrit_reason = 1;
-            Assert.True(Module1.akz());
+            Assert.True(Module1.IsSafeForManagedCode());
         }
         finally
         {
@@ -77,6 +77,6 @@ public unsafe class ModuleTests
         var pointers = (int*)Module1.ajb(8);
         record[0] = unchecked((int)0xC0000005);
         pointers[0] = (int)record;
-        Assert.Equal(0, Module1.amg((_EXCEPTION_POINTERS*)pointers));
+        Assert.Equal(0, Module1.UnwindFilter((_EXCEPTION_POINTERS*)pointers));
     }
 }
