@@ -11,14 +11,14 @@ internal static unsafe class Program
     {
         Console.WriteLine($"module started: initialized {Module1.Initialized}, default domain {Module1.IsDefaultDomain}, lock {Module1.IsLockInitialized()}");
 
-        var item = (AIS_InteractiveObject*)Module1.ajb(200);
+        var item = (AIS_InteractiveObject*)Module1.Allocate(200);
         int held, copy, other;
-        Module1.wi((Handle_AIS_InteractiveObject*)&held, item);
+        Module1.ConstructAISInteractiveObject((Handle_AIS_InteractiveObject*)&held, item);
         Console.WriteLine($"wrapped in a handle: count {Count(item)}");
         Module1.AssignAISShape((Handle_AIS_Shape*)&copy, (Handle_AIS_Shape*)&held);
         Console.WriteLine($"copied as a shape handle: count {Count(item)}");
-        Module1.ow((Handle_Standard_Transient*)&other);
-        Module1.ajc((Handle_Standard_Transient*)&other, (Handle_Standard_Transient*)&copy);
+        Module1.ConstructStandardTransient((Handle_Standard_Transient*)&other);
+        Module1.SetStandardTransient((Handle_Standard_Transient*)&other, (Handle_Standard_Transient*)&copy);
         Console.WriteLine($"assigned to another handle: count {Count(item)}");
 
         *(int*)((byte*)item + 196) = 3;
@@ -28,8 +28,8 @@ internal static unsafe class Program
         Console.WriteLine($"first handle released: count {Count(item)}");
         Module1.ReleaseAISInteractiveObject((Handle_AIS_InteractiveObject*)&copy);
         Console.WriteLine($"second handle released: count {Count(item)}");
-        Module1.aks((Handle_AIS_InteractiveContext*)&other);
-        Console.WriteLine($"last handle released: object freed, its block handed out again {item == Module1.ajb(200)}");
+        Module1.ReleaseAISInteractiveContext((Handle_AIS_InteractiveContext*)&other);
+        Console.WriteLine($"last handle released: object freed, its block handed out again {item == Module1.Allocate(200)}");
 
         AppDomain.CurrentDomain.ProcessExit += (sender, arguments) =>
             Console.WriteLine($"after the module's exit: native {Module1.NativeInitialized}, per-process {Module1.ProcessInitialized}, lock {Module1.IsLockInitialized()}, startup {Module1.__native_startup_state}");

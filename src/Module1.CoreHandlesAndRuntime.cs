@@ -9,169 +9,169 @@ using System.Threading;
 internal partial class Module1
 {
     [SpecialName]
-    internal static unsafe Handle_Aspect_AspectLine* ahx(Handle_Aspect_AspectLine* self, Handle_Aspect_AspectLine* aHandle)
+    internal static unsafe Handle_Aspect_AspectLine* AssignAspectAspectLine(Handle_Aspect_AspectLine* self, Handle_Aspect_AspectLine* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     [SpecialName]
-    internal static unsafe Handle_Graphic3d_AspectLine3d* ahy(Handle_Graphic3d_AspectLine3d* self, Handle_Graphic3d_AspectLine3d* aHandle)
+    internal static unsafe Handle_Graphic3d_AspectLine3d* AssignGraphic3dAspectLine3d(Handle_Graphic3d_AspectLine3d* self, Handle_Graphic3d_AspectLine3d* aHandle)
     {
-        ahx((Handle_Aspect_AspectLine*)self, (Handle_Aspect_AspectLine*)aHandle);
+        AssignAspectAspectLine((Handle_Aspect_AspectLine*)self, (Handle_Aspect_AspectLine*)aHandle);
         return self;
     }
 
-    internal static unsafe void ahz(Handle_Aspect_AspectLine* self)
+    internal static unsafe void ReleaseAspectAspectLine(Handle_Aspect_AspectLine* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     [SpecialName]
-    internal static unsafe Handle_Aspect_AspectFillArea* aia(Handle_Aspect_AspectFillArea* self, Handle_Aspect_AspectFillArea* aHandle)
+    internal static unsafe Handle_Aspect_AspectFillArea* AssignAspectAspectFillArea(Handle_Aspect_AspectFillArea* self, Handle_Aspect_AspectFillArea* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
-        return self;
-    }
-
-    [SpecialName]
-    internal static unsafe Handle_Graphic3d_AspectFillArea3d* aib(Handle_Graphic3d_AspectFillArea3d* self, Handle_Graphic3d_AspectFillArea3d* aHandle)
-    {
-        aia((Handle_Aspect_AspectFillArea*)self, (Handle_Aspect_AspectFillArea*)aHandle);
-        return self;
-    }
-
-    internal static unsafe void aic(Handle_Aspect_AspectFillArea* self)
-    {
-        pj((Handle_MMgt_TShared*)self);
-    }
-
-    [SpecialName]
-    internal static unsafe Handle_Graphic3d_AspectText3d* aid(Handle_Graphic3d_AspectText3d* self, Handle_Graphic3d_AspectText3d* aHandle)
-    {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     [SpecialName]
-    internal static unsafe Handle_Graphic3d_HSetOfGroup* aie(Handle_Graphic3d_HSetOfGroup* self, Handle_Graphic3d_HSetOfGroup* aHandle)
+    internal static unsafe Handle_Graphic3d_AspectFillArea3d* AssignGraphic3dAspectFillArea3d(Handle_Graphic3d_AspectFillArea3d* self, Handle_Graphic3d_AspectFillArea3d* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignAspectAspectFillArea((Handle_Aspect_AspectFillArea*)self, (Handle_Aspect_AspectFillArea*)aHandle);
+        return self;
+    }
+
+    internal static unsafe void ReleaseAspectAspectFillArea(Handle_Aspect_AspectFillArea* self)
+    {
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
+    }
+
+    [SpecialName]
+    internal static unsafe Handle_Graphic3d_AspectText3d* AssignGraphic3dAspectText3d(Handle_Graphic3d_AspectText3d* self, Handle_Graphic3d_AspectText3d* aHandle)
+    {
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     [SpecialName]
-    internal static unsafe Handle_Graphic3d_StdMapNodeOfMapOfStructure* aif(Handle_Graphic3d_StdMapNodeOfMapOfStructure* self, Handle_Graphic3d_StdMapNodeOfMapOfStructure* aHandle)
+    internal static unsafe Handle_Graphic3d_HSetOfGroup* AssignGraphic3dHSetOfGroup(Handle_Graphic3d_HSetOfGroup* self, Handle_Graphic3d_HSetOfGroup* aHandle)
     {
-        pi((Handle_TCollection_MapNode*)self, (Handle_TCollection_MapNode*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
-    internal static unsafe void aig(Graphic3d_MapOfStructure* self)
+    [SpecialName]
+    internal static unsafe Handle_Graphic3d_StdMapNodeOfMapOfStructure* AssignGraphic3dStdMapNodeOfMapOfStructure(Handle_Graphic3d_StdMapNodeOfMapOfStructure* self, Handle_Graphic3d_StdMapNodeOfMapOfStructure* aHandle)
     {
-        aom(self, 1);
+        AssignTCollectionMapNode((Handle_TCollection_MapNode*)self, (Handle_TCollection_MapNode*)aHandle);
+        return self;
+    }
+
+    internal static unsafe void DestroyGraphic3dMapOfStructure(Graphic3d_MapOfStructure* self)
+    {
+        DeleteMapOfStructure(self, 1);
     }
 
     [SpecialName]
-    internal static unsafe Handle_Graphic3d_SequenceNodeOfSequenceOfStructure* aih(Handle_Graphic3d_SequenceNodeOfSequenceOfStructure* self, Handle_Graphic3d_SequenceNodeOfSequenceOfStructure* aHandle)
+    internal static unsafe Handle_Graphic3d_SequenceNodeOfSequenceOfStructure* AssignGraphic3dSequenceNodeOfSequenceOfStructure(Handle_Graphic3d_SequenceNodeOfSequenceOfStructure* self, Handle_Graphic3d_SequenceNodeOfSequenceOfStructure* aHandle)
     {
         AssignTCollectionSeqNode((Handle_TCollection_SeqNode*)self, (Handle_TCollection_SeqNode*)aHandle);
         return self;
     }
 
     [SpecialName]
-    internal static unsafe Handle_Visual3d_Layer* aii(Handle_Visual3d_Layer* self, Handle_Visual3d_Layer* aHandle)
+    internal static unsafe Handle_Visual3d_Layer* AssignVisual3dLayer(Handle_Visual3d_Layer* self, Handle_Visual3d_Layer* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
-    internal static unsafe void aij(std.de* self)
+    internal static unsafe void DestroyIterator(std.de* self)
     {
-        air((std.dj*)self);
+        DestroyIterator((std.dj*)self);
     }
 
-    internal static unsafe void ail(std.df* self)
+    internal static unsafe void DestroyIterator(std.df* self)
     {
-        ait((std.dk*)self);
+        DestroyIterator((std.dk*)self);
     }
 
-    internal static unsafe void ain(std.dg* self)
+    internal static unsafe void DestroyIterator(std.dg* self)
     {
-        aiv((std.dl*)self);
+        DestroyIterator((std.dl*)self);
     }
 
-    internal static unsafe void aip(std.dh* self)
+    internal static unsafe void DestroyIterator(std.dh* self)
     {
-        ait((std.dk*)self);
+        DestroyIterator((std.dk*)self);
     }
 
-    internal static unsafe void air(std.dj* self)
+    internal static unsafe void DestroyIterator(std.dj* self)
     {
-        nq((std._Iterator_base*)self);
+        DestroyIteratorBase((std._Iterator_base*)self);
     }
 
     [SpecialName]
-    internal static unsafe std.dj* ais(std.dj* self, std.dj* other)
+    internal static unsafe std.dj* AssignIterator(std.dj* self, std.dj* other)
     {
-        no((std._Iterator_base*)self, (std._Iterator_base*)other);
+        AssignIteratorBase((std._Iterator_base*)self, (std._Iterator_base*)other);
         return self;
     }
 
-    internal static unsafe void ait(std.dk* self)
+    internal static unsafe void DestroyIterator(std.dk* self)
     {
-        aix((std.dn*)self);
+        DestroyIterator((std.dn*)self);
     }
 
     [SpecialName]
-    internal static unsafe std.dk* aiu(std.dk* self, std.dk* other)
+    internal static unsafe std.dk* AssignIterator(std.dk* self, std.dk* other)
     {
-        aiy((std.dn*)self, (std.dn*)other);
+        AssignIterator((std.dn*)self, (std.dn*)other);
         return self;
     }
 
-    internal static unsafe void aiv(std.dl* self)
+    internal static unsafe void DestroyIterator(std.dl* self)
     {
-        nq((std._Iterator_base*)self);
+        DestroyIteratorBase((std._Iterator_base*)self);
     }
 
     [SpecialName]
-    internal static unsafe std.dl* aiw(std.dl* self, std.dl* other)
+    internal static unsafe std.dl* AssignIterator(std.dl* self, std.dl* other)
     {
-        no((std._Iterator_base*)self, (std._Iterator_base*)other);
+        AssignIteratorBase((std._Iterator_base*)self, (std._Iterator_base*)other);
         return self;
     }
 
-    internal static unsafe void aix(std.dn* self)
+    internal static unsafe void DestroyIterator(std.dn* self)
     {
-        nq((std._Iterator_base*)self);
+        DestroyIteratorBase((std._Iterator_base*)self);
     }
 
     [SpecialName]
-    internal static unsafe std.dn* aiy(std.dn* self, std.dn* other)
+    internal static unsafe std.dn* AssignIterator(std.dn* self, std.dn* other)
     {
-        no((std._Iterator_base*)self, (std._Iterator_base*)other);
+        AssignIteratorBase((std._Iterator_base*)self, (std._Iterator_base*)other);
         return self;
     }
 
-    internal static unsafe void aja(TCollection_ExtendedString* self)
+    internal static unsafe void DestroyTCollectionExtendedString(TCollection_ExtendedString* self)
     {
-        art((void*)self);
+        FreeExtendedString((void*)self);
     }
 
-    internal static unsafe void* ajb(uint size)
+    internal static unsafe void* Allocate(uint size)
     {
-        void* memory = aqo(size);
+        void* memory = StandardAllocate(size);
         return memory;
     }
 
-    internal static unsafe Handle_Standard_Transient* ow(Handle_Standard_Transient* self)
+    internal static unsafe Handle_Standard_Transient* ConstructStandardTransient(Handle_Standard_Transient* self)
     {
         *(int*)self = -16973824;
         return self;
     }
 
-    internal static unsafe Handle_Standard_Transient* ow(Handle_Standard_Transient* self, Standard_Transient* anItem)
+    internal static unsafe Handle_Standard_Transient* ConstructStandardTransient(Handle_Standard_Transient* self, Standard_Transient* anItem)
     {
         Standard_Transient* item;
         if (anItem != null)
@@ -183,38 +183,38 @@ internal partial class Module1
             item = (Standard_Transient*)(-16973824);
         }
         *(int*)self = (int)item;
-        anq(self);
+        BeginScope(self);
         return self;
     }
 
     [SpecialName]
-    internal static unsafe Handle_Standard_Transient* ow(Handle_Standard_Transient* self, Handle_Standard_Transient* aHandle)
+    internal static unsafe Handle_Standard_Transient* AssignStandardTransient(Handle_Standard_Transient* self, Handle_Standard_Transient* aHandle)
     {
         *(int*)self = *(int*)aHandle;
-        anq(self);
+        BeginScope(self);
         return self;
     }
 
-    internal static unsafe Handle_Standard_Transient* ajc(Handle_Standard_Transient* self, Handle_Standard_Transient* aHandle)
+    internal static unsafe Handle_Standard_Transient* SetStandardTransient(Handle_Standard_Transient* self, Handle_Standard_Transient* aHandle)
     {
-        aqd(self, avm(aHandle));
+        AssignItem(self, AccessStandardTransient(aHandle));
         Handle_Standard_Transient* result = self;
         return result;
     }
 
-    internal static unsafe Standard_Transient* ajd(Handle_Standard_Transient* self)
+    internal static unsafe Standard_Transient* DereferenceStandardTransient(Handle_Standard_Transient* self)
     {
         Standard_Transient* result = (Standard_Transient*)*(int*)self;
         return result;
     }
 
-    internal static unsafe Standard_Transient* avm(Handle_Standard_Transient* self)
+    internal static unsafe Standard_Transient* AccessStandardTransient(Handle_Standard_Transient* self)
     {
         Standard_Transient* result = (Standard_Transient*)*(int*)self;
         return result;
     }
 
-    internal static unsafe int aje(Handle_Standard_Transient* self, Handle_Standard_Transient* right)
+    internal static unsafe int EqualStandardTransient(Handle_Standard_Transient* self, Handle_Standard_Transient* right)
     {
         int equal;
         equal = *(int*)self == *(int*)right ? 1 : 0;
@@ -222,7 +222,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe int ajf(Handle_Standard_Transient* self, Standard_Transient* right)
+    internal static unsafe int NotEqualStandardTransient(Handle_Standard_Transient* self, Standard_Transient* right)
     {
         int different;
         different = !(*(int*)self == (nint)right) ? 1 : 0;
@@ -230,145 +230,145 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe Standard_Transient* ajg(Handle_Standard_Transient* self)
+    internal static unsafe Standard_Transient* GetStandardTransient(Handle_Standard_Transient* self)
     {
         Standard_Transient* result = (Standard_Transient*)*(int*)self;
         return result;
     }
 
-    internal static unsafe Handle_MMgt_TShared* ph(Handle_MMgt_TShared* self)
+    internal static unsafe Handle_MMgt_TShared* ConstructMMgtTShared(Handle_MMgt_TShared* self)
     {
-        ow((Handle_Standard_Transient*)self);
+        ConstructStandardTransient((Handle_Standard_Transient*)self);
         return self;
     }
 
-    internal static unsafe Handle_MMgt_TShared* ph(Handle_MMgt_TShared* self, MMgt_TShared* anItem)
+    internal static unsafe Handle_MMgt_TShared* ConstructMMgtTShared(Handle_MMgt_TShared* self, MMgt_TShared* anItem)
     {
-        ow((Handle_Standard_Transient*)self, (Standard_Transient*)anItem);
+        ConstructStandardTransient((Handle_Standard_Transient*)self, (Standard_Transient*)anItem);
         return self;
     }
 
     [SpecialName]
-    internal static unsafe Handle_MMgt_TShared* ph(Handle_MMgt_TShared* self, Handle_MMgt_TShared* aHandle)
+    internal static unsafe Handle_MMgt_TShared* AssignMMgtTShared(Handle_MMgt_TShared* self, Handle_MMgt_TShared* aHandle)
     {
-        ow((Handle_Standard_Transient*)self, (Handle_Standard_Transient*)aHandle);
+        AssignStandardTransient((Handle_Standard_Transient*)self, (Handle_Standard_Transient*)aHandle);
         return self;
     }
 
-    internal static unsafe void pj(Handle_MMgt_TShared* self)
+    internal static unsafe void ReleaseMMgtTShared(Handle_MMgt_TShared* self)
     {
         EndScope((Handle_Standard_Transient*)self);
     }
 
     [SpecialName]
-    internal static unsafe Handle_TCollection_MapNode* pi(Handle_TCollection_MapNode* self, Handle_TCollection_MapNode* aHandle)
+    internal static unsafe Handle_TCollection_MapNode* AssignTCollectionMapNode(Handle_TCollection_MapNode* self, Handle_TCollection_MapNode* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     [SpecialName]
-    internal static unsafe Handle_Aspect_Grid* uv(Handle_Aspect_Grid* self, Handle_Aspect_Grid* aHandle)
+    internal static unsafe Handle_Aspect_Grid* AssignAspectGrid(Handle_Aspect_Grid* self, Handle_Aspect_Grid* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     [SpecialName]
-    internal static unsafe Handle_Graphic3d_Structure* uu(Handle_Graphic3d_Structure* self, Handle_Graphic3d_Structure* aHandle)
+    internal static unsafe Handle_Graphic3d_Structure* AssignGraphic3dStructure(Handle_Graphic3d_Structure* self, Handle_Graphic3d_Structure* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     [SpecialName]
-    internal static unsafe Handle_Aspect_PixMap* pw(Handle_Aspect_PixMap* self, Handle_Aspect_PixMap* aHandle)
+    internal static unsafe Handle_Aspect_PixMap* AssignAspectPixMap(Handle_Aspect_PixMap* self, Handle_Aspect_PixMap* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     [SpecialName]
-    internal static unsafe Handle_Standard_Persistent* op(Handle_Standard_Persistent* self, Handle_Standard_Persistent* aHandle)
+    internal static unsafe Handle_Standard_Persistent* AssignStandardPersistent(Handle_Standard_Persistent* self, Handle_Standard_Persistent* aHandle)
     {
-        ow((Handle_Standard_Transient*)self, (Handle_Standard_Transient*)aHandle);
+        AssignStandardTransient((Handle_Standard_Transient*)self, (Handle_Standard_Transient*)aHandle);
         return self;
     }
 
-    internal static unsafe void aoj(Handle_Standard_Persistent* self)
+    internal static unsafe void ReleaseStandardPersistent(Handle_Standard_Persistent* self)
     {
         EndScope((Handle_Standard_Transient*)self);
     }
 
-    internal static unsafe Quantity_Color* ajh(Quantity_Color* self, Quantity_Color* Other)
+    internal static unsafe Quantity_Color* SetQuantityColor(Quantity_Color* self, Quantity_Color* Other)
     {
-        Quantity_Color* result = aul(self, Other);
+        Quantity_Color* result = AssignColor(self, Other);
         return result;
     }
 
-    internal static unsafe int aji(TCollection_BaseSequence* self)
+    internal static unsafe int GetSequenceLength(TCollection_BaseSequence* self)
     {
         int result = *(int*)((nint)self + 16);
         return result;
     }
 
-    internal static unsafe AIS_InteractiveContext* ajj(Handle_AIS_InteractiveContext* self)
+    internal static unsafe AIS_InteractiveContext* GetAISInteractiveContext(Handle_AIS_InteractiveContext* self)
     {
-        AIS_InteractiveContext* result = (AIS_InteractiveContext*)ajg((Handle_Standard_Transient*)self);
+        AIS_InteractiveContext* result = (AIS_InteractiveContext*)GetStandardTransient((Handle_Standard_Transient*)self);
         return result;
     }
 
-    internal static unsafe Handle_PrsMgr_PresentableObject* wf(Handle_PrsMgr_PresentableObject* self, PrsMgr_PresentableObject* anItem)
+    internal static unsafe Handle_PrsMgr_PresentableObject* ConstructPrsMgrPresentableObject(Handle_PrsMgr_PresentableObject* self, PrsMgr_PresentableObject* anItem)
     {
-        ph((Handle_MMgt_TShared*)self, (MMgt_TShared*)anItem);
+        ConstructMMgtTShared((Handle_MMgt_TShared*)self, (MMgt_TShared*)anItem);
         return self;
     }
 
-    internal static unsafe Handle_SelectMgr_SelectableObject* wg(Handle_SelectMgr_SelectableObject* self, SelectMgr_SelectableObject* anItem)
+    internal static unsafe Handle_SelectMgr_SelectableObject* ConstructSelectMgrSelectableObject(Handle_SelectMgr_SelectableObject* self, SelectMgr_SelectableObject* anItem)
     {
-        wf((Handle_PrsMgr_PresentableObject*)self, (PrsMgr_PresentableObject*)anItem);
+        ConstructPrsMgrPresentableObject((Handle_PrsMgr_PresentableObject*)self, (PrsMgr_PresentableObject*)anItem);
         return self;
     }
 
-    internal static unsafe Handle_AIS_InteractiveObject* wi(Handle_AIS_InteractiveObject* self, AIS_InteractiveObject* anItem)
+    internal static unsafe Handle_AIS_InteractiveObject* ConstructAISInteractiveObject(Handle_AIS_InteractiveObject* self, AIS_InteractiveObject* anItem)
     {
-        wg((Handle_SelectMgr_SelectableObject*)self, (SelectMgr_SelectableObject*)anItem);
+        ConstructSelectMgrSelectableObject((Handle_SelectMgr_SelectableObject*)self, (SelectMgr_SelectableObject*)anItem);
         return self;
     }
 
-    internal static unsafe SelectMgr_SelectionManager* ajk(Handle_SelectMgr_SelectionManager* self)
+    internal static unsafe SelectMgr_SelectionManager* GetSelectMgrSelectionManager(Handle_SelectMgr_SelectionManager* self)
     {
-        SelectMgr_SelectionManager* result = (SelectMgr_SelectionManager*)ajg((Handle_Standard_Transient*)self);
+        SelectMgr_SelectionManager* result = (SelectMgr_SelectionManager*)GetStandardTransient((Handle_Standard_Transient*)self);
         return result;
     }
 
-    internal static unsafe Handle_SelectMgr_SelectionManager* ajl(AIS_InteractiveContext* self)
+    internal static unsafe Handle_SelectMgr_SelectionManager* GetSelectionManager(AIS_InteractiveContext* self)
     {
         Handle_SelectMgr_SelectionManager* result = (Handle_SelectMgr_SelectionManager*)((nint)self + 32);
         return result;
     }
 
-    internal static unsafe TopLoc_SListOfItemLocation* ajm(TopLoc_SListOfItemLocation* self, TopLoc_SListOfItemLocation* Other)
+    internal static unsafe TopLoc_SListOfItemLocation* SetTopLocSListOfItemLocation(TopLoc_SListOfItemLocation* self, TopLoc_SListOfItemLocation* Other)
     {
-        TopLoc_SListOfItemLocation* result = aps(self, Other);
+        TopLoc_SListOfItemLocation* result = AssignList(self, Other);
         return result;
     }
 
-    internal static unsafe TopLoc_Location* ajo(TopLoc_Location* self, TopLoc_Location* other)
+    internal static unsafe TopLoc_Location* SetTopLocLocation(TopLoc_Location* self, TopLoc_Location* other)
     {
-        ajm((TopLoc_SListOfItemLocation*)self, (TopLoc_SListOfItemLocation*)other);
+        SetTopLocSListOfItemLocation((TopLoc_SListOfItemLocation*)self, (TopLoc_SListOfItemLocation*)other);
         TopLoc_Location* result = self;
         return result;
     }
 
     [SpecialName]
-    internal static unsafe TopLoc_SListOfItemLocation* ann(TopLoc_SListOfItemLocation* self, TopLoc_SListOfItemLocation* other)
+    internal static unsafe TopLoc_SListOfItemLocation* AssignTopLocSListOfItemLocation(TopLoc_SListOfItemLocation* self, TopLoc_SListOfItemLocation* other)
     {
         AssignTopLocSListNodeOfSListOfItemLocation((Handle_TopLoc_SListNodeOfSListOfItemLocation*)self, (Handle_TopLoc_SListNodeOfSListOfItemLocation*)other);
         return self;
     }
 
-    internal static unsafe void xr(TopLoc_SListOfItemLocation* self)
+    internal static unsafe void ReleaseTopLocSListOfItemLocation(TopLoc_SListOfItemLocation* self)
     {
         ReleaseTopLocSListNodeOfSListOfItemLocation((Handle_TopLoc_SListNodeOfSListOfItemLocation*)self);
     }
@@ -385,99 +385,99 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe TopoDS_Shape* ajt(AIS_Shape* self)
+    internal static unsafe TopoDS_Shape* GetShape(AIS_Shape* self)
     {
         TopoDS_Shape* result = (TopoDS_Shape*)((nint)self + 208);
         return result;
     }
 
-    internal static unsafe Handle_CDM_Document* ads(Handle_CDM_Document* self)
+    internal static unsafe Handle_CDM_Document* ConstructCDMDocument(Handle_CDM_Document* self)
     {
-        ow((Handle_Standard_Transient*)self);
+        ConstructStandardTransient((Handle_Standard_Transient*)self);
         return self;
     }
 
-    internal static unsafe Handle_TDocStd_Document* adt(Handle_TDocStd_Document* self)
+    internal static unsafe Handle_TDocStd_Document* ConstructTDocStdDocument(Handle_TDocStd_Document* self)
     {
-        ads((Handle_CDM_Document*)self);
+        ConstructCDMDocument((Handle_CDM_Document*)self);
         return self;
     }
 
-    internal static unsafe void adu(Handle_CDM_Document* self)
+    internal static unsafe void ReleaseCDMDocument(Handle_CDM_Document* self)
     {
         EndScope((Handle_Standard_Transient*)self);
     }
 
-    internal static unsafe Handle_TDocStd_Document* aju(Handle_TDocStd_Document* self, Handle_TDocStd_Document* aHandle)
+    internal static unsafe Handle_TDocStd_Document* SetTDocStdDocument(Handle_TDocStd_Document* self, Handle_TDocStd_Document* aHandle)
     {
-        aqd((Handle_Standard_Transient*)self, avm((Handle_Standard_Transient*)aHandle));
+        AssignItem((Handle_Standard_Transient*)self, AccessStandardTransient((Handle_Standard_Transient*)aHandle));
         Handle_TDocStd_Document* result = self;
         return result;
     }
 
-    internal static unsafe TDocStd_Document* ajv(Handle_TDocStd_Document* self)
+    internal static unsafe TDocStd_Document* GetTDocStdDocument(Handle_TDocStd_Document* self)
     {
-        TDocStd_Document* result = (TDocStd_Document*)ajg((Handle_Standard_Transient*)self);
+        TDocStd_Document* result = (TDocStd_Document*)GetStandardTransient((Handle_Standard_Transient*)self);
         return result;
     }
 
-    internal static unsafe Handle_TDF_Attribute* adw(Handle_TDF_Attribute* self)
+    internal static unsafe Handle_TDF_Attribute* ConstructTDFAttribute(Handle_TDF_Attribute* self)
     {
-        ph((Handle_MMgt_TShared*)self);
+        ConstructMMgtTShared((Handle_MMgt_TShared*)self);
         return self;
     }
 
-    internal static unsafe Handle_TDF_Attribute* adw(Handle_TDF_Attribute* self, TDF_Attribute* anItem)
+    internal static unsafe Handle_TDF_Attribute* ConstructTDFAttribute(Handle_TDF_Attribute* self, TDF_Attribute* anItem)
     {
-        ph((Handle_MMgt_TShared*)self, (MMgt_TShared*)anItem);
+        ConstructMMgtTShared((Handle_MMgt_TShared*)self, (MMgt_TShared*)anItem);
         return self;
     }
 
-    internal static unsafe void ady(Handle_TDF_Attribute* self)
+    internal static unsafe void ReleaseTDFAttribute(Handle_TDF_Attribute* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
-    internal static unsafe XCAFDoc_ShapeTool* ajw(Handle_XCAFDoc_ShapeTool* self)
+    internal static unsafe XCAFDoc_ShapeTool* GetXCAFDocShapeTool(Handle_XCAFDoc_ShapeTool* self)
     {
-        XCAFDoc_ShapeTool* result = (XCAFDoc_ShapeTool*)ajg((Handle_Standard_Transient*)self);
+        XCAFDoc_ShapeTool* result = (XCAFDoc_ShapeTool*)GetStandardTransient((Handle_Standard_Transient*)self);
         return result;
     }
 
-    internal static unsafe Handle_CDM_Application* aeu(Handle_CDM_Application* self)
+    internal static unsafe Handle_CDM_Application* ConstructCDMApplication(Handle_CDM_Application* self)
     {
-        ow((Handle_Standard_Transient*)self);
+        ConstructStandardTransient((Handle_Standard_Transient*)self);
         return self;
     }
 
-    internal static unsafe Handle_CDM_Application* aeu(Handle_CDM_Application* self, CDM_Application* anItem)
+    internal static unsafe Handle_CDM_Application* ConstructCDMApplication(Handle_CDM_Application* self, CDM_Application* anItem)
     {
-        ow((Handle_Standard_Transient*)self, (Standard_Transient*)anItem);
+        ConstructStandardTransient((Handle_Standard_Transient*)self, (Standard_Transient*)anItem);
         return self;
     }
 
-    internal static unsafe TDF_LabelNode* ajx(TDF_LabelNode* self)
+    internal static unsafe TDF_LabelNode* GetFirstChild(TDF_LabelNode* self)
     {
         TDF_LabelNode* result = (TDF_LabelNode*)*(int*)((nint)self + 8);
         return result;
     }
 
-    internal static unsafe uint ajy(TDF_Label* self)
+    internal static unsafe uint HasChild(TDF_Label* self)
     {
         int hasNode;
-        hasNode = ajx((TDF_LabelNode*)*(int*)self) != null ? 1 : 0;
+        hasNode = GetFirstChild((TDF_LabelNode*)*(int*)self) != null ? 1 : 0;
         uint result = (uint)hasNode;
         return result;
     }
 
-    internal static unsafe TDF_Label* ajz(TDF_Label* self, TDF_Label* target)
+    internal static unsafe TDF_Label* CopyTDFLabel(TDF_Label* self, TDF_Label* target)
     {
-        aqj(target, self);
+        AssignTDFLabel(target, self);
         TDF_Label* result = target;
         return result;
     }
 
-    internal static unsafe uint aka(TDF_ChildIterator* self)
+    internal static unsafe uint HasMoreChildren(TDF_ChildIterator* self)
     {
         int hasMore;
         hasMore = *(int*)self != 0 ? 1 : 0;
@@ -485,240 +485,240 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe TDF_Label* akb(TDF_ChildIterator* self, TDF_Label* target)
+    internal static unsafe TDF_Label* GetChildLabel(TDF_ChildIterator* self, TDF_Label* target)
     {
-        aqe(target, (TDF_LabelNode**)self);
+        ConstructTDFLabel(target, (TDF_LabelNode**)self);
         TDF_Label* result = target;
         return result;
     }
 
     [SpecialName]
-    internal static unsafe TDF_Label* aqj(TDF_Label* self, TDF_Label* other)
+    internal static unsafe TDF_Label* AssignTDFLabel(TDF_Label* self, TDF_Label* other)
     {
         *(int*)self = *(int*)other;
         return self;
     }
 
-    internal static unsafe TDF_Label* aqe(TDF_Label* self, TDF_LabelNode** node)
+    internal static unsafe TDF_Label* ConstructTDFLabel(TDF_Label* self, TDF_LabelNode** node)
     {
         *(int*)self = *(int*)node;
         return self;
     }
 
-    internal static unsafe Handle_TNaming_NamedShape* afs(Handle_TNaming_NamedShape* self)
+    internal static unsafe Handle_TNaming_NamedShape* ConstructTNamingNamedShape(Handle_TNaming_NamedShape* self)
     {
-        adw((Handle_TDF_Attribute*)self);
+        ConstructTDFAttribute((Handle_TDF_Attribute*)self);
         return self;
     }
 
-    internal static unsafe TNaming_NamedShape* akc(Handle_TNaming_NamedShape* self)
+    internal static unsafe TNaming_NamedShape* GetTNamingNamedShape(Handle_TNaming_NamedShape* self)
     {
-        TNaming_NamedShape* result = (TNaming_NamedShape*)ajg((Handle_Standard_Transient*)self);
+        TNaming_NamedShape* result = (TNaming_NamedShape*)GetStandardTransient((Handle_Standard_Transient*)self);
         return result;
     }
 
-    internal static unsafe Handle_TDataStd_Real* aft(Handle_TDataStd_Real* self)
+    internal static unsafe Handle_TDataStd_Real* ConstructTDataStdReal(Handle_TDataStd_Real* self)
     {
-        adw((Handle_TDF_Attribute*)self);
+        ConstructTDFAttribute((Handle_TDF_Attribute*)self);
         return self;
     }
 
-    internal static unsafe Handle_TDataStd_Real* aft(Handle_TDataStd_Real* self, TDataStd_Real* anItem)
+    internal static unsafe Handle_TDataStd_Real* ConstructTDataStdReal(Handle_TDataStd_Real* self, TDataStd_Real* anItem)
     {
-        adw((Handle_TDF_Attribute*)self, (TDF_Attribute*)anItem);
+        ConstructTDFAttribute((Handle_TDF_Attribute*)self, (TDF_Attribute*)anItem);
         return self;
     }
 
-    internal static unsafe TDataStd_Real* akd(Handle_TDataStd_Real* self)
+    internal static unsafe TDataStd_Real* GetTDataStdReal(Handle_TDataStd_Real* self)
     {
-        TDataStd_Real* result = (TDataStd_Real*)ajg((Handle_Standard_Transient*)self);
+        TDataStd_Real* result = (TDataStd_Real*)GetStandardTransient((Handle_Standard_Transient*)self);
         return result;
     }
 
-    internal static unsafe Handle_TDataStd_Name* afx(Handle_TDataStd_Name* self)
+    internal static unsafe Handle_TDataStd_Name* ConstructTDataStdName(Handle_TDataStd_Name* self)
     {
-        adw((Handle_TDF_Attribute*)self);
+        ConstructTDFAttribute((Handle_TDF_Attribute*)self);
         return self;
     }
 
-    internal static unsafe Handle_TDataStd_Name* afx(Handle_TDataStd_Name* self, TDataStd_Name* anItem)
+    internal static unsafe Handle_TDataStd_Name* ConstructTDataStdName(Handle_TDataStd_Name* self, TDataStd_Name* anItem)
     {
-        adw((Handle_TDF_Attribute*)self, (TDF_Attribute*)anItem);
+        ConstructTDFAttribute((Handle_TDF_Attribute*)self, (TDF_Attribute*)anItem);
         return self;
     }
 
-    internal static unsafe TDataStd_Name* ake(Handle_TDataStd_Name* self)
+    internal static unsafe TDataStd_Name* GetTDataStdName(Handle_TDataStd_Name* self)
     {
-        TDataStd_Name* result = (TDataStd_Name*)ajg((Handle_Standard_Transient*)self);
+        TDataStd_Name* result = (TDataStd_Name*)GetStandardTransient((Handle_Standard_Transient*)self);
         return result;
     }
 
-    internal static unsafe Handle_TDataStd_Comment* agf(Handle_TDataStd_Comment* self)
+    internal static unsafe Handle_TDataStd_Comment* ConstructTDataStdComment(Handle_TDataStd_Comment* self)
     {
-        adw((Handle_TDF_Attribute*)self);
+        ConstructTDFAttribute((Handle_TDF_Attribute*)self);
         return self;
     }
 
-    internal static unsafe Handle_TDataStd_Comment* agf(Handle_TDataStd_Comment* self, TDataStd_Comment* anItem)
+    internal static unsafe Handle_TDataStd_Comment* ConstructTDataStdComment(Handle_TDataStd_Comment* self, TDataStd_Comment* anItem)
     {
-        adw((Handle_TDF_Attribute*)self, (TDF_Attribute*)anItem);
+        ConstructTDFAttribute((Handle_TDF_Attribute*)self, (TDF_Attribute*)anItem);
         return self;
     }
 
-    internal static unsafe TDataStd_Comment* akf(Handle_TDataStd_Comment* self)
+    internal static unsafe TDataStd_Comment* GetTDataStdComment(Handle_TDataStd_Comment* self)
     {
-        TDataStd_Comment* result = (TDataStd_Comment*)ajg((Handle_Standard_Transient*)self);
+        TDataStd_Comment* result = (TDataStd_Comment*)GetStandardTransient((Handle_Standard_Transient*)self);
         return result;
     }
 
-    internal static unsafe Handle_TDataStd_UAttribute* agh(Handle_TDataStd_UAttribute* self, TDataStd_UAttribute* anItem)
+    internal static unsafe Handle_TDataStd_UAttribute* ConstructTDataStdUAttribute(Handle_TDataStd_UAttribute* self, TDataStd_UAttribute* anItem)
     {
-        adw((Handle_TDF_Attribute*)self, (TDF_Attribute*)anItem);
+        ConstructTDFAttribute((Handle_TDF_Attribute*)self, (TDF_Attribute*)anItem);
         return self;
     }
 
-    internal static unsafe TDataStd_UAttribute* akg(Handle_TDataStd_UAttribute* self)
+    internal static unsafe TDataStd_UAttribute* GetTDataStdUAttribute(Handle_TDataStd_UAttribute* self)
     {
-        TDataStd_UAttribute* result = (TDataStd_UAttribute*)ajg((Handle_Standard_Transient*)self);
+        TDataStd_UAttribute* result = (TDataStd_UAttribute*)GetStandardTransient((Handle_Standard_Transient*)self);
         return result;
     }
 
-    internal static unsafe Handle_TDataStd_IntegerArray* agi(Handle_TDataStd_IntegerArray* self, TDataStd_IntegerArray* anItem)
+    internal static unsafe Handle_TDataStd_IntegerArray* ConstructTDataStdIntegerArray(Handle_TDataStd_IntegerArray* self, TDataStd_IntegerArray* anItem)
     {
-        adw((Handle_TDF_Attribute*)self, (TDF_Attribute*)anItem);
+        ConstructTDFAttribute((Handle_TDF_Attribute*)self, (TDF_Attribute*)anItem);
         return self;
     }
 
-    internal static unsafe TDataStd_IntegerArray* akh(Handle_TDataStd_IntegerArray* self)
+    internal static unsafe TDataStd_IntegerArray* GetTDataStdIntegerArray(Handle_TDataStd_IntegerArray* self)
     {
-        TDataStd_IntegerArray* result = (TDataStd_IntegerArray*)ajg((Handle_Standard_Transient*)self);
+        TDataStd_IntegerArray* result = (TDataStd_IntegerArray*)GetStandardTransient((Handle_Standard_Transient*)self);
         return result;
     }
 
-    internal static unsafe Handle_CDF_Application* agk(Handle_CDF_Application* self)
+    internal static unsafe Handle_CDF_Application* ConstructCDFApplication(Handle_CDF_Application* self)
     {
-        aeu((Handle_CDM_Application*)self);
+        ConstructCDMApplication((Handle_CDM_Application*)self);
         return self;
     }
 
-    internal static unsafe Handle_CDF_Application* agk(Handle_CDF_Application* self, CDF_Application* anItem)
+    internal static unsafe Handle_CDF_Application* ConstructCDFApplication(Handle_CDF_Application* self, CDF_Application* anItem)
     {
-        aeu((Handle_CDM_Application*)self, (CDM_Application*)anItem);
+        ConstructCDMApplication((Handle_CDM_Application*)self, (CDM_Application*)anItem);
         return self;
     }
 
-    internal static unsafe Handle_TDocStd_Application* agl(Handle_TDocStd_Application* self)
+    internal static unsafe Handle_TDocStd_Application* ConstructTDocStdApplication(Handle_TDocStd_Application* self)
     {
-        agk((Handle_CDF_Application*)self);
+        ConstructCDFApplication((Handle_CDF_Application*)self);
         return self;
     }
 
-    internal static unsafe Handle_TDocStd_Application* agl(Handle_TDocStd_Application* self, TDocStd_Application* anItem)
+    internal static unsafe Handle_TDocStd_Application* ConstructTDocStdApplication(Handle_TDocStd_Application* self, TDocStd_Application* anItem)
     {
-        agk((Handle_CDF_Application*)self, (CDF_Application*)anItem);
+        ConstructCDFApplication((Handle_CDF_Application*)self, (CDF_Application*)anItem);
         return self;
     }
 
     [SpecialName]
-    internal static unsafe Handle_TDocStd_Application* agl(Handle_TDocStd_Application* self, Handle_TDocStd_Application* aHandle)
+    internal static unsafe Handle_TDocStd_Application* AssignTDocStdApplication(Handle_TDocStd_Application* self, Handle_TDocStd_Application* aHandle)
     {
-        ow((Handle_Standard_Transient*)self, (Handle_Standard_Transient*)aHandle);
+        AssignStandardTransient((Handle_Standard_Transient*)self, (Handle_Standard_Transient*)aHandle);
         return self;
     }
 
-    internal static unsafe Handle_FCApplicationOCC* aki(Handle_FCApplicationOCC* self)
+    internal static unsafe Handle_FCApplicationOCC* ConstructFCApplicationOCC(Handle_FCApplicationOCC* self)
     {
-        agl((Handle_TDocStd_Application*)self);
+        ConstructTDocStdApplication((Handle_TDocStd_Application*)self);
         return self;
     }
 
     [SpecialName]
-    internal static unsafe Handle_FCApplicationOCC* aki(Handle_FCApplicationOCC* self, Handle_FCApplicationOCC* aHandle)
+    internal static unsafe Handle_FCApplicationOCC* AssignFCApplicationOCC(Handle_FCApplicationOCC* self, Handle_FCApplicationOCC* aHandle)
     {
-        agl((Handle_TDocStd_Application*)self, (Handle_TDocStd_Application*)aHandle);
+        AssignTDocStdApplication((Handle_TDocStd_Application*)self, (Handle_TDocStd_Application*)aHandle);
         return self;
     }
 
-    internal static unsafe Handle_FCApplicationOCC* aki(Handle_FCApplicationOCC* self, FCApplicationOCC* anItem)
+    internal static unsafe Handle_FCApplicationOCC* ConstructFCApplicationOCC(Handle_FCApplicationOCC* self, FCApplicationOCC* anItem)
     {
-        agl((Handle_TDocStd_Application*)self, (TDocStd_Application*)anItem);
+        ConstructTDocStdApplication((Handle_TDocStd_Application*)self, (TDocStd_Application*)anItem);
         return self;
     }
 
-    internal static unsafe Handle_FCApplicationOCC* akj(Handle_FCApplicationOCC* self, Handle_FCApplicationOCC* aHandle)
+    internal static unsafe Handle_FCApplicationOCC* SetFCApplicationOCC(Handle_FCApplicationOCC* self, Handle_FCApplicationOCC* aHandle)
     {
-        aqd((Handle_Standard_Transient*)self, avm((Handle_Standard_Transient*)aHandle));
+        AssignItem((Handle_Standard_Transient*)self, AccessStandardTransient((Handle_Standard_Transient*)aHandle));
         Handle_FCApplicationOCC* result = self;
         return result;
     }
 
-    internal static unsafe Handle_FCApplicationOCC* akj(Handle_FCApplicationOCC* self, FCApplicationOCC* anItem)
+    internal static unsafe Handle_FCApplicationOCC* SetFCApplicationOCC(Handle_FCApplicationOCC* self, FCApplicationOCC* anItem)
     {
-        aqd((Handle_Standard_Transient*)self, (Standard_Transient*)anItem);
+        AssignItem((Handle_Standard_Transient*)self, (Standard_Transient*)anItem);
         Handle_FCApplicationOCC* result = self;
         return result;
     }
 
-    internal static unsafe FCApplicationOCC* akk(Handle_FCApplicationOCC* self)
+    internal static unsafe FCApplicationOCC* GetFCApplicationOCC(Handle_FCApplicationOCC* self)
     {
-        FCApplicationOCC* result = (FCApplicationOCC*)ajg((Handle_Standard_Transient*)self);
+        FCApplicationOCC* result = (FCApplicationOCC*)GetStandardTransient((Handle_Standard_Transient*)self);
         return result;
     }
 
-    internal static unsafe FCApplicationOCC* avn(Handle_FCApplicationOCC* self)
+    internal static unsafe FCApplicationOCC* AccessFCApplicationOCC(Handle_FCApplicationOCC* self)
     {
-        FCApplicationOCC* result = (FCApplicationOCC*)ajg((Handle_Standard_Transient*)self);
+        FCApplicationOCC* result = (FCApplicationOCC*)GetStandardTransient((Handle_Standard_Transient*)self);
         return result;
     }
 
-    internal static unsafe void akl(Handle_TDataStd_Name* self)
+    internal static unsafe void ReleaseTDataStdName(Handle_TDataStd_Name* self)
     {
-        ady((Handle_TDF_Attribute*)self);
+        ReleaseTDFAttribute((Handle_TDF_Attribute*)self);
     }
 
-    internal static unsafe void akm(Handle_TDataStd_Comment* self)
+    internal static unsafe void ReleaseTDataStdComment(Handle_TDataStd_Comment* self)
     {
-        ady((Handle_TDF_Attribute*)self);
+        ReleaseTDFAttribute((Handle_TDF_Attribute*)self);
     }
 
-    internal static unsafe void akn(Handle_TDataStd_Real* self)
+    internal static unsafe void ReleaseTDataStdReal(Handle_TDataStd_Real* self)
     {
-        ady((Handle_TDF_Attribute*)self);
+        ReleaseTDFAttribute((Handle_TDF_Attribute*)self);
     }
 
-    internal static unsafe void ako(Handle_TDataStd_IntegerArray* self)
+    internal static unsafe void ReleaseTDataStdIntegerArray(Handle_TDataStd_IntegerArray* self)
     {
-        ady((Handle_TDF_Attribute*)self);
+        ReleaseTDFAttribute((Handle_TDF_Attribute*)self);
     }
 
-    internal static unsafe void akp(Handle_TDataStd_UAttribute* self)
+    internal static unsafe void ReleaseTDataStdUAttribute(Handle_TDataStd_UAttribute* self)
     {
-        ady((Handle_TDF_Attribute*)self);
+        ReleaseTDFAttribute((Handle_TDF_Attribute*)self);
     }
 
-    internal static unsafe void akq(Handle_TDocStd_Document* self)
+    internal static unsafe void ReleaseTDocStdDocument(Handle_TDocStd_Document* self)
     {
-        adu((Handle_CDM_Document*)self);
+        ReleaseCDMDocument((Handle_CDM_Document*)self);
     }
 
-    internal static unsafe void akr(Handle_XCAFDoc_ShapeTool* self)
+    internal static unsafe void ReleaseXCAFDocShapeTool(Handle_XCAFDoc_ShapeTool* self)
     {
-        ady((Handle_TDF_Attribute*)self);
+        ReleaseTDFAttribute((Handle_TDF_Attribute*)self);
     }
 
-    internal static unsafe void aks(Handle_AIS_InteractiveContext* self)
+    internal static unsafe void ReleaseAISInteractiveContext(Handle_AIS_InteractiveContext* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
-    internal static unsafe void akt(Handle_SelectMgr_SelectionManager* self)
+    internal static unsafe void ReleaseSelectMgrSelectionManager(Handle_SelectMgr_SelectionManager* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
-    internal static unsafe void aku(Handle_TNaming_NamedShape* self)
+    internal static unsafe void ReleaseTNamingNamedShape(Handle_TNaming_NamedShape* self)
     {
-        ady((Handle_TDF_Attribute*)self);
+        ReleaseTDFAttribute((Handle_TDF_Attribute*)self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -27,7 +27,7 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Poly_Triangulation* AssignPolyTriangulationHandle(Handle_Poly_Triangulation* target, Handle_Poly_Triangulation* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -39,19 +39,19 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Poly_Polygon3D* AssignPolyPolygon3DHandle(Handle_Poly_Polygon3D* target, Handle_Poly_Polygon3D* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Poly_PolygonOnTriangulation* AssignPolygonOnTriangulationHandle(Handle_Poly_PolygonOnTriangulation* target, Handle_Poly_PolygonOnTriangulation* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Geom2d_Geometry* AssignGeom2dGeometryHandle(Handle_Geom2d_Geometry* target, Handle_Geom2d_Geometry* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -62,12 +62,12 @@ internal partial class Module1
     }
     internal static unsafe void DestroyGeom2dGeometryHandle(Handle_Geom2d_Geometry* target)
     {
-        pj((Handle_MMgt_TShared*)target);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Poly_Polygon2D* AssignPolyPolygon2DHandle(Handle_Poly_Polygon2D* target, Handle_Poly_Polygon2D* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -105,25 +105,25 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_BRep_PointRepresentation* AssignPointRepresentationHandle(Handle_BRep_PointRepresentation* target, Handle_BRep_PointRepresentation* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_BRep_ListNodeOfListOfPointRepresentation* AssignListNodeOfPointRepresentationHandle(Handle_BRep_ListNodeOfListOfPointRepresentation* target, Handle_BRep_ListNodeOfListOfPointRepresentation* aHandle)
     {
-        pi((Handle_TCollection_MapNode*)target, (Handle_TCollection_MapNode*)aHandle);
+        AssignTCollectionMapNode((Handle_TCollection_MapNode*)target, (Handle_TCollection_MapNode*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Message_ProgressIndicator* AssignProgressIndicatorHandle(Handle_Message_ProgressIndicator* target, Handle_Message_ProgressIndicator* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_ObjMgt_ExternShareable* AssignExternShareableHandle(Handle_ObjMgt_ExternShareable* target, Handle_ObjMgt_ExternShareable* aHandle)
     {
-        op((Handle_Standard_Persistent*)target, (Handle_Standard_Persistent*)aHandle);
+        AssignStandardPersistent((Handle_Standard_Persistent*)target, (Handle_Standard_Persistent*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -134,94 +134,94 @@ internal partial class Module1
     }
     internal static unsafe void DestroyExternShareableHandle(Handle_ObjMgt_ExternShareable* target)
     {
-        aoj((Handle_Standard_Persistent*)target);
+        ReleaseStandardPersistent((Handle_Standard_Persistent*)target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_Schema* AssignStorageSchemaHandle(Handle_Storage_Schema* target, Handle_Storage_Schema* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_TypedCallBack* AssignStorageTypedCallBackHandle(Handle_Storage_TypedCallBack* target, Handle_Storage_TypedCallBack* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_DataMapNodeOfMapOfCallBack* AssignCallBackMapNodeHandle(Handle_Storage_DataMapNodeOfMapOfCallBack* target, Handle_Storage_DataMapNodeOfMapOfCallBack* aHandle)
     {
-        pi((Handle_TCollection_MapNode*)target, (Handle_TCollection_MapNode*)aHandle);
+        AssignTCollectionMapNode((Handle_TCollection_MapNode*)target, (Handle_TCollection_MapNode*)aHandle);
         return target;
     }
     internal static unsafe void DestroyStorageMapOfCallBack(Storage_MapOfCallBack* target)
     {
-        aol(target, 1);
+        DeleteMapOfCallBack(target, 1);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_CallBack* AssignStorageCallBackHandle(Handle_Storage_CallBack* target, Handle_Storage_CallBack* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_HArrayOfSchema* AssignStorageHArrayOfSchemaHandle(Handle_Storage_HArrayOfSchema* target, Handle_Storage_HArrayOfSchema* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_Data* AssignStorageDataHandle(Handle_Storage_Data* target, Handle_Storage_Data* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_HeaderData* AssignStorageHeaderDataHandle(Handle_Storage_HeaderData* target, Handle_Storage_HeaderData* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_TypeData* AssignStorageTypeDataHandle(Handle_Storage_TypeData* target, Handle_Storage_TypeData* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_RootData* AssignStorageRootDataHandle(Handle_Storage_RootData* target, Handle_Storage_RootData* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TColStd_HSequenceOfAsciiString* AssignHSequenceOfAsciiStringHandle(Handle_TColStd_HSequenceOfAsciiString* target, Handle_TColStd_HSequenceOfAsciiString* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_InternalData* AssignStorageInternalDataHandle(Handle_Storage_InternalData* target, Handle_Storage_InternalData* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_HSeqOfRoot* AssignStorageHSeqOfRootHandle(Handle_Storage_HSeqOfRoot* target, Handle_Storage_HSeqOfRoot* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_Root* AssignStorageRootHandle(Handle_Storage_Root* target, Handle_Storage_Root* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_HPArray* AssignStorageHPArrayHandle(Handle_Storage_HPArray* target, Handle_Storage_HPArray* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -232,7 +232,7 @@ internal partial class Module1
     }
     internal static unsafe void DestroyStorageSchemaHandle(Handle_Storage_Schema* target)
     {
-        pj((Handle_MMgt_TShared*)target);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Storage_SequenceNodeOfSeqOfRoot* AssignSeqOfRootNodeHandle(Handle_Storage_SequenceNodeOfSeqOfRoot* target, Handle_Storage_SequenceNodeOfSeqOfRoot* aHandle)
@@ -243,41 +243,41 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_PTopoDS_TShape* AssignPTopoDSTShapeHandle(Handle_PTopoDS_TShape* target, Handle_PTopoDS_TShape* aHandle)
     {
-        op((Handle_Standard_Persistent*)target, (Handle_Standard_Persistent*)aHandle);
+        AssignStandardPersistent((Handle_Standard_Persistent*)target, (Handle_Standard_Persistent*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_PTopLoc_ItemLocation* AssignPTopLocItemLocationHandle(Handle_PTopLoc_ItemLocation* target, Handle_PTopLoc_ItemLocation* aHandle)
     {
-        op((Handle_Standard_Persistent*)target, (Handle_Standard_Persistent*)aHandle);
+        AssignStandardPersistent((Handle_Standard_Persistent*)target, (Handle_Standard_Persistent*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_PTopLoc_Datum3D* AssignPTopLocDatum3DHandle(Handle_PTopLoc_Datum3D* target, Handle_PTopLoc_Datum3D* aHandle)
     {
-        op((Handle_Standard_Persistent*)target, (Handle_Standard_Persistent*)aHandle);
+        AssignStandardPersistent((Handle_Standard_Persistent*)target, (Handle_Standard_Persistent*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_PCollection_HAsciiString* AssignPCollectionHAsciiStringHandle(Handle_PCollection_HAsciiString* target, Handle_PCollection_HAsciiString* aHandle)
     {
-        op((Handle_Standard_Persistent*)target, (Handle_Standard_Persistent*)aHandle);
+        AssignStandardPersistent((Handle_Standard_Persistent*)target, (Handle_Standard_Persistent*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_PTColStd_DataMapNodeOfTransientPersistentMap* AssignTransientPersistentMapNodeHandle(Handle_PTColStd_DataMapNodeOfTransientPersistentMap* target, Handle_PTColStd_DataMapNodeOfTransientPersistentMap* aHandle)
     {
-        pi((Handle_TCollection_MapNode*)target, (Handle_TCollection_MapNode*)aHandle);
+        AssignTCollectionMapNode((Handle_TCollection_MapNode*)target, (Handle_TCollection_MapNode*)aHandle);
         return target;
     }
     internal static unsafe void DestroyTransientPersistentMap(PTColStd_TransientPersistentMap* target)
     {
-        anp(target, 1);
+        DeleteTransientPersistentMap(target, 1);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_IFSelect_WorkSession* AssignIFSelectWorkSessionHandle(Handle_IFSelect_WorkSession* target, Handle_IFSelect_WorkSession* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -288,7 +288,7 @@ internal partial class Module1
     }
     internal static unsafe void DestroyIFSelectWorkSessionHandle(Handle_IFSelect_WorkSession* target)
     {
-        pj((Handle_MMgt_TShared*)target);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TColStd_SequenceNodeOfSequenceOfTransient* AssignSequenceOfTransientNodeHandle(Handle_TColStd_SequenceNodeOfSequenceOfTransient* target, Handle_TColStd_SequenceNodeOfSequenceOfTransient* aHandle)
@@ -298,7 +298,7 @@ internal partial class Module1
     }
     internal static unsafe void DestroySequenceOfTransient(TColStd_SequenceOfTransient* target)
     {
-        aoh(target);
+        ClearSequenceOfTransient(target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TopTools_SequenceNodeOfSequenceOfShape* AssignSequenceOfShapeNodeHandle(Handle_TopTools_SequenceNodeOfSequenceOfShape* target, Handle_TopTools_SequenceNodeOfSequenceOfShape* aHandle)
@@ -308,18 +308,18 @@ internal partial class Module1
     }
     internal static unsafe void DestroySequenceOfShape(TopTools_SequenceOfShape* target)
     {
-        aoo(target);
+        ClearSequenceOfShape(target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Interface_InterfaceModel* AssignInterfaceModelHandle(Handle_Interface_InterfaceModel* target, Handle_Interface_InterfaceModel* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TColStd_HSequenceOfTransient* AssignHSequenceOfTransientHandle(Handle_TColStd_HSequenceOfTransient* target, Handle_TColStd_HSequenceOfTransient* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     internal static unsafe void DestroyXSControlWorkSessionHandle(Handle_XSControl_WorkSession* target)
@@ -334,12 +334,12 @@ internal partial class Module1
     }
     internal static unsafe void DestroyInterfaceModelHandle(Handle_Interface_InterfaceModel* target)
     {
-        pj((Handle_MMgt_TShared*)target);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_XSControl_Controller* AssignXSControlControllerHandle(Handle_XSControl_Controller* target, Handle_XSControl_Controller* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -350,42 +350,42 @@ internal partial class Module1
     }
     internal static unsafe void DestroyXSControlControllerHandle(Handle_XSControl_Controller* target)
     {
-        pj((Handle_MMgt_TShared*)target);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_MoniTool_Profile* AssignMoniToolProfileHandle(Handle_MoniTool_Profile* target, Handle_MoniTool_Profile* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Dico_DictionaryOfTransient* AssignDictionaryOfTransientHandle(Handle_Dico_DictionaryOfTransient* target, Handle_Dico_DictionaryOfTransient* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_MoniTool_Option* AssignMoniToolOptionHandle(Handle_MoniTool_Option* target, Handle_MoniTool_Option* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_IFSelect_WorkLibrary* AssignWorkLibraryHandle(Handle_IFSelect_WorkLibrary* target, Handle_IFSelect_WorkLibrary* aHandle)
     {
-        ow((Handle_Standard_Transient*)target, (Handle_Standard_Transient*)aHandle);
+        AssignStandardTransient((Handle_Standard_Transient*)target, (Handle_Standard_Transient*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Interface_Protocol* AssignInterfaceProtocolHandle(Handle_Interface_Protocol* target, Handle_Interface_Protocol* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_MoniTool_SignText* AssignSignTextHandle(Handle_MoniTool_SignText* target, Handle_MoniTool_SignText* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -396,7 +396,7 @@ internal partial class Module1
     }
     internal static unsafe void DestroySignTextHandle(Handle_MoniTool_SignText* target)
     {
-        pj((Handle_MMgt_TShared*)target);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_IFSelect_Signature* AssignSignatureHandle(Handle_IFSelect_Signature* target, Handle_IFSelect_Signature* aHandle)
@@ -411,7 +411,7 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Transfer_ActorOfProcessForTransient* AssignActorOfProcessForTransientHandle(Handle_Transfer_ActorOfProcessForTransient* target, Handle_Transfer_ActorOfProcessForTransient* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -422,12 +422,12 @@ internal partial class Module1
     }
     internal static unsafe void DestroyActorOfProcessForTransientHandle(Handle_Transfer_ActorOfProcessForTransient* target)
     {
-        pj((Handle_MMgt_TShared*)target);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Transfer_ActorOfProcessForFinder* AssignActorOfProcessForFinderHandle(Handle_Transfer_ActorOfProcessForFinder* target, Handle_Transfer_ActorOfProcessForFinder* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -438,12 +438,12 @@ internal partial class Module1
     }
     internal static unsafe void DestroyActorOfProcessForFinderHandle(Handle_Transfer_ActorOfProcessForFinder* target)
     {
-        pj((Handle_MMgt_TShared*)target);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TColStd_HSequenceOfHAsciiString* AssignHSequenceOfHAsciiStringHandle(Handle_TColStd_HSequenceOfHAsciiString* target, Handle_TColStd_HSequenceOfHAsciiString* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -455,13 +455,13 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Interface_HArray1OfHAsciiString* AssignHArray1OfHAsciiStringHandle(Handle_Interface_HArray1OfHAsciiString* target, Handle_Interface_HArray1OfHAsciiString* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Transfer_ProcessForFinder* AssignProcessForFinderHandle(Handle_Transfer_ProcessForFinder* target, Handle_Transfer_ProcessForFinder* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -472,11 +472,11 @@ internal partial class Module1
     }
     internal static unsafe void DestroyProcessForFinderHandle(Handle_Transfer_ProcessForFinder* target)
     {
-        pj((Handle_MMgt_TShared*)target);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)target);
     }
     internal static unsafe void DestroyIGESControlController(IGESControl_Controller* target)
     {
-        ans(target, 0u);
+        DeleteIGESControlController(target, 0u);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_IGESData_Protocol* AssignIGESDataProtocolHandle(Handle_IGESData_Protocol* target, Handle_IGESData_Protocol* aHandle)
@@ -486,54 +486,54 @@ internal partial class Module1
     }
     internal static unsafe void DestroyInterfaceProtocolHandle(Handle_Interface_Protocol* target)
     {
-        pj((Handle_MMgt_TShared*)target);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Interface_NodeOfGeneralLib* AssignNodeOfGeneralLibHandle(Handle_Interface_NodeOfGeneralLib* target, Handle_Interface_NodeOfGeneralLib* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Interface_GeneralModule* AssignGeneralModuleHandle(Handle_Interface_GeneralModule* target, Handle_Interface_GeneralModule* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Interface_GlobalNodeOfGeneralLib* AssignGlobalNodeOfGeneralLibHandle(Handle_Interface_GlobalNodeOfGeneralLib* target, Handle_Interface_GlobalNodeOfGeneralLib* aHandle)
     {
-        ow((Handle_Standard_Transient*)target, (Handle_Standard_Transient*)aHandle);
+        AssignStandardTransient((Handle_Standard_Transient*)target, (Handle_Standard_Transient*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_IGESData_NodeOfSpecificLib* AssignNodeOfSpecificLibHandle(Handle_IGESData_NodeOfSpecificLib* target, Handle_IGESData_NodeOfSpecificLib* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_IGESData_IGESEntity* AssignIGESEntityHandle(Handle_IGESData_IGESEntity* target, Handle_IGESData_IGESEntity* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_IGESData_SpecificModule* AssignSpecificModuleHandle(Handle_IGESData_SpecificModule* target, Handle_IGESData_SpecificModule* aHandle)
     {
-        ow((Handle_Standard_Transient*)target, (Handle_Standard_Transient*)aHandle);
+        AssignStandardTransient((Handle_Standard_Transient*)target, (Handle_Standard_Transient*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_IGESData_GlobalNodeOfSpecificLib* AssignGlobalNodeOfSpecificLibHandle(Handle_IGESData_GlobalNodeOfSpecificLib* target, Handle_IGESData_GlobalNodeOfSpecificLib* aHandle)
     {
-        ow((Handle_Standard_Transient*)target, (Handle_Standard_Transient*)aHandle);
+        AssignStandardTransient((Handle_Standard_Transient*)target, (Handle_Standard_Transient*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_MoniTool_TypedValue* AssignMoniToolTypedValueHandle(Handle_MoniTool_TypedValue* target, Handle_MoniTool_TypedValue* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -544,7 +544,7 @@ internal partial class Module1
     }
     internal static unsafe void DestroyMoniToolTypedValueHandle(Handle_MoniTool_TypedValue* target)
     {
-        pj((Handle_MMgt_TShared*)target);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)target);
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Interface_Static* AssignInterfaceStaticHandle(Handle_Interface_Static* target, Handle_Interface_Static* aHandle)
@@ -559,31 +559,31 @@ internal partial class Module1
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TColStd_HArray1OfAsciiString* AssignHArray1OfAsciiStringHandle(Handle_TColStd_HArray1OfAsciiString* target, Handle_TColStd_HArray1OfAsciiString* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Dico_DictionaryOfInteger* AssignDictionaryOfIntegerHandle(Handle_Dico_DictionaryOfInteger* target, Handle_Dico_DictionaryOfInteger* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TCollection_HAsciiString* AssignHAsciiStringHandle(Handle_TCollection_HAsciiString* target, Handle_TCollection_HAsciiString* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_TCollection_HExtendedString* AssignHExtendedStringHandle(Handle_TCollection_HExtendedString* target, Handle_TCollection_HExtendedString* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]
     internal static unsafe Handle_Message_Messenger* AssignMessengerHandle(Handle_Message_Messenger* target, Handle_Message_Messenger* aHandle)
     {
-        ph((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)target, (Handle_MMgt_TShared*)aHandle);
         return target;
     }
     [global::System.Runtime.CompilerServices.SpecialName]

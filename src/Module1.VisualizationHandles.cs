@@ -3,13 +3,13 @@ internal partial class Module1
     internal static unsafe Handle_Aspect_RectangularGrid* AssignAspectRectangularGrid(Handle_Aspect_RectangularGrid* self, 
         Handle_Aspect_RectangularGrid* aHandle)
     {
-        uv((Handle_Aspect_Grid*)self, (Handle_Aspect_Grid*)aHandle);
+        AssignAspectGrid((Handle_Aspect_Grid*)self, (Handle_Aspect_Grid*)aHandle);
         return self;
     }
 
     internal static unsafe void ReleaseAspectGrid(Handle_Aspect_Grid* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_V3d_RectangularGrid* AssignV3dRectangularGrid(Handle_V3d_RectangularGrid* self, 
@@ -27,7 +27,7 @@ internal partial class Module1
     internal static unsafe Handle_Aspect_CircularGrid* AssignAspectCircularGrid(Handle_Aspect_CircularGrid* self, 
         Handle_Aspect_CircularGrid* aHandle)
     {
-        uv((Handle_Aspect_Grid*)self, (Handle_Aspect_Grid*)aHandle);
+        AssignAspectGrid((Handle_Aspect_Grid*)self, (Handle_Aspect_Grid*)aHandle);
         return self;
     }
 
@@ -46,14 +46,14 @@ internal partial class Module1
     internal static unsafe Handle_Graphic3d_Group* AssignGraphic3dGroup(Handle_Graphic3d_Group* self, 
         Handle_Graphic3d_Group* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_Aspect_AspectMarker* AssignAspectAspectMarker(Handle_Aspect_AspectMarker* self, 
         Handle_Aspect_AspectMarker* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -66,20 +66,20 @@ internal partial class Module1
 
     internal static unsafe void ReleaseAspectAspectMarker(Handle_Aspect_AspectMarker* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_V3d_Plane* AssignV3dPlane(Handle_V3d_Plane* self, 
         Handle_V3d_Plane* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_Graphic3d_DataStructureManager* AssignGraphic3dDataStructureManager(Handle_Graphic3d_DataStructureManager* self, 
         Handle_Graphic3d_DataStructureManager* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -92,20 +92,20 @@ internal partial class Module1
 
     internal static unsafe void ReleaseGraphic3dDataStructureManager(Handle_Graphic3d_DataStructureManager* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_TColStd_HArray2OfReal* AssignTColStdHArray2OfReal(Handle_TColStd_HArray2OfReal* self, 
         Handle_TColStd_HArray2OfReal* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_TCollection_SeqNode* AssignTCollectionSeqNode(Handle_TCollection_SeqNode* self, 
         Handle_TCollection_SeqNode* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -118,13 +118,13 @@ internal partial class Module1
 
     internal static unsafe void ReleaseTCollectionSeqNode(Handle_TCollection_SeqNode* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_Graphic3d_TextureRoot* AssignGraphic3dTextureRoot(Handle_Graphic3d_TextureRoot* self, 
         Handle_Graphic3d_TextureRoot* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -137,62 +137,62 @@ internal partial class Module1
 
     internal static unsafe void ReleaseGraphic3dTextureRoot(Handle_Graphic3d_TextureRoot* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_Visual3d_ClipPlane* AssignVisual3dClipPlane(Handle_Visual3d_ClipPlane* self, 
         Handle_Visual3d_ClipPlane* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_Visual3d_Light* AssignVisual3dLight(Handle_Visual3d_Light* self, 
         Handle_Visual3d_Light* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_Visual3d_HSetOfClipPlane* AssignVisual3dHSetOfClipPlane(Handle_Visual3d_HSetOfClipPlane* self, 
         Handle_Visual3d_HSetOfClipPlane* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_Visual3d_HSetOfLight* AssignVisual3dHSetOfLight(Handle_Visual3d_HSetOfLight* self, 
         Handle_Visual3d_HSetOfLight* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_Graphic3d_Plotter* AssignGraphic3dPlotter(Handle_Graphic3d_Plotter* self, 
         Handle_Graphic3d_Plotter* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_V3d_LayerMgr* AssignV3dLayerMgr(Handle_V3d_LayerMgr* self, 
         Handle_V3d_LayerMgr* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_Aspect_ColorScale* AssignAspectColorScale(Handle_Aspect_ColorScale* self, 
         Handle_Aspect_ColorScale* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_Aspect_Driver* AssignAspectDriver(Handle_Aspect_Driver* self, 
         Handle_Aspect_Driver* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -205,32 +205,32 @@ internal partial class Module1
 
     internal static unsafe void ReleaseAspectDriver(Handle_Aspect_Driver* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_Image_PixMap* AssignImagePixMap(Handle_Image_PixMap* self, 
         Handle_Image_PixMap* aHandle)
     {
-        pw((Handle_Aspect_PixMap*)self, (Handle_Aspect_PixMap*)aHandle);
+        AssignAspectPixMap((Handle_Aspect_PixMap*)self, (Handle_Aspect_PixMap*)aHandle);
         return self;
     }
 
     internal static unsafe void ReleaseAspectPixMap(Handle_Aspect_PixMap* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_AIS_InteractiveContext* AssignAISInteractiveContext(Handle_AIS_InteractiveContext* self, 
         Handle_AIS_InteractiveContext* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_PrsMgr_PresentableObject* AssignPrsMgrPresentableObject(Handle_PrsMgr_PresentableObject* self, 
         Handle_PrsMgr_PresentableObject* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -243,7 +243,7 @@ internal partial class Module1
 
     internal static unsafe void ReleasePrsMgrPresentableObject(Handle_PrsMgr_PresentableObject* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_AIS_InteractiveObject* AssignAISInteractiveObject(Handle_AIS_InteractiveObject* self, 
@@ -261,33 +261,33 @@ internal partial class Module1
     internal static unsafe Handle_AIS_GlobalStatus* AssignAISGlobalStatus(Handle_AIS_GlobalStatus* self, 
         Handle_AIS_GlobalStatus* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_AIS_DataMapNodeOfDataMapOfIOStatus* AssignAISDataMapNodeOfDataMapOfIOStatus(Handle_AIS_DataMapNodeOfDataMapOfIOStatus* self, 
         Handle_AIS_DataMapNodeOfDataMapOfIOStatus* aHandle)
     {
-        pi((Handle_TCollection_MapNode*)self, (Handle_TCollection_MapNode*)aHandle);
+        AssignTCollectionMapNode((Handle_TCollection_MapNode*)self, (Handle_TCollection_MapNode*)aHandle);
         return self;
     }
 
     internal static unsafe void DestroyAISDataMapOfIOStatus(AIS_DataMapOfIOStatus* self)
     {
-        anm(self, 1);
+        DeleteDataMapOfIOStatus(self, 1);
     }
 
     internal static unsafe Handle_SelectMgr_SelectionManager* AssignSelectMgrSelectionManager(Handle_SelectMgr_SelectionManager* self, 
         Handle_SelectMgr_SelectionManager* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_PrsMgr_PresentationManager* AssignPrsMgrPresentationManager(Handle_PrsMgr_PresentationManager* self, 
         Handle_PrsMgr_PresentationManager* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -300,13 +300,13 @@ internal partial class Module1
 
     internal static unsafe void ReleasePrsMgrPresentationManager(Handle_PrsMgr_PresentationManager* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_SelectMgr_ViewerSelector* AssignSelectMgrViewerSelector(Handle_SelectMgr_ViewerSelector* self, 
         Handle_SelectMgr_ViewerSelector* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -319,13 +319,13 @@ internal partial class Module1
 
     internal static unsafe void ReleaseSelectMgrViewerSelector(Handle_SelectMgr_ViewerSelector* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_SelectMgr_Filter* AssignSelectMgrFilter(Handle_SelectMgr_Filter* self, 
         Handle_SelectMgr_Filter* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -338,7 +338,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseSelectMgrFilter(Handle_SelectMgr_Filter* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_SelectMgr_OrFilter* AssignSelectMgrOrFilter(Handle_SelectMgr_OrFilter* self, 
@@ -356,27 +356,27 @@ internal partial class Module1
     internal static unsafe Handle_Prs3d_Drawer* AssignPrs3dDrawer(Handle_Prs3d_Drawer* self, 
         Handle_Prs3d_Drawer* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_AIS_LocalContext* AssignAISLocalContext(Handle_AIS_LocalContext* self, 
         Handle_AIS_LocalContext* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_AIS_DataMapNodeOfDataMapOfILC* AssignAISDataMapNodeOfDataMapOfILC(Handle_AIS_DataMapNodeOfDataMapOfILC* self, 
         Handle_AIS_DataMapNodeOfDataMapOfILC* aHandle)
     {
-        pi((Handle_TCollection_MapNode*)self, (Handle_TCollection_MapNode*)aHandle);
+        AssignTCollectionMapNode((Handle_TCollection_MapNode*)self, (Handle_TCollection_MapNode*)aHandle);
         return self;
     }
 
     internal static unsafe void DestroyAISDataMapOfILC(AIS_DataMapOfILC* self)
     {
-        aok(self, 1);
+        DeleteDataMapOfILC(self, 1);
     }
 
     internal static unsafe Handle_AIS_SequenceNodeOfSequenceOfInteractive* AssignAISSequenceNodeOfSequenceOfInteractive(Handle_AIS_SequenceNodeOfSequenceOfInteractive* self, 
@@ -395,13 +395,13 @@ internal partial class Module1
 
     internal static unsafe void ReleasePrs3dDrawer(Handle_Prs3d_Drawer* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_Prs3d_BasicAspect* AssignPrs3dBasicAspect(Handle_Prs3d_BasicAspect* self, 
         Handle_Prs3d_BasicAspect* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -414,13 +414,13 @@ internal partial class Module1
 
     internal static unsafe void ReleasePrs3dBasicAspect(Handle_Prs3d_BasicAspect* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_SelectBasics_EntityOwner* AssignSelectBasicsEntityOwner(Handle_SelectBasics_EntityOwner* self, 
         Handle_SelectBasics_EntityOwner* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -433,13 +433,13 @@ internal partial class Module1
 
     internal static unsafe void ReleaseSelectBasicsEntityOwner(Handle_SelectBasics_EntityOwner* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_Geom_Transformation* AssignGeomTransformation(Handle_Geom_Transformation* self, 
         Handle_Geom_Transformation* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -458,64 +458,64 @@ internal partial class Module1
     internal static unsafe Handle_TopoDS_TShape* AssignTopoDSTShape(Handle_TopoDS_TShape* self, 
         Handle_TopoDS_TShape* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_TopLoc_SListNodeOfSListOfItemLocation* AssignTopLocSListNodeOfSListOfItemLocation(Handle_TopLoc_SListNodeOfSListOfItemLocation* self, 
         Handle_TopLoc_SListNodeOfSListOfItemLocation* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe void ReleaseTopLocSListNodeOfSListOfItemLocation(Handle_TopLoc_SListNodeOfSListOfItemLocation* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_TopLoc_Datum3D* AssignTopLocDatum3D(Handle_TopLoc_Datum3D* self, 
         Handle_TopLoc_Datum3D* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe void DestroyTopLocLocation(TopLoc_Location* self)
     {
-        xr((TopLoc_SListOfItemLocation*)self);
+        ReleaseTopLocSListOfItemLocation((TopLoc_SListOfItemLocation*)self);
     }
 
     internal static unsafe Handle_TopoDS_ListNodeOfListOfShape* AssignTopoDSListNodeOfListOfShape(Handle_TopoDS_ListNodeOfListOfShape* self, 
         Handle_TopoDS_ListNodeOfListOfShape* aHandle)
     {
-        pi((Handle_TCollection_MapNode*)self, (Handle_TCollection_MapNode*)aHandle);
+        AssignTCollectionMapNode((Handle_TCollection_MapNode*)self, (Handle_TCollection_MapNode*)aHandle);
         return self;
     }
 
     internal static unsafe void ReleaseTopoDSTShape(Handle_TopoDS_TShape* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe TopLoc_Location* AssignTopLocLocation(TopLoc_Location* self, 
         TopLoc_Location* other)
     {
-        ann((TopLoc_SListOfItemLocation*)self, (TopLoc_SListOfItemLocation*)other);
+        AssignTopLocSListOfItemLocation((TopLoc_SListOfItemLocation*)self, (TopLoc_SListOfItemLocation*)other);
         return self;
     }
 
     internal static unsafe Handle_TColStd_ListNodeOfListOfInteger* AssignTColStdListNodeOfListOfInteger(Handle_TColStd_ListNodeOfListOfInteger* self, 
         Handle_TColStd_ListNodeOfListOfInteger* aHandle)
     {
-        pi((Handle_TCollection_MapNode*)self, (Handle_TCollection_MapNode*)aHandle);
+        AssignTCollectionMapNode((Handle_TCollection_MapNode*)self, (Handle_TCollection_MapNode*)aHandle);
         return self;
     }
 
     internal static unsafe Handle_SelectMgr_Selection* AssignSelectMgrSelection(Handle_SelectMgr_Selection* self, 
         Handle_SelectMgr_Selection* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -529,13 +529,13 @@ internal partial class Module1
     internal static unsafe Handle_Prs3d_Presentation* AssignPrs3dPresentation(Handle_Prs3d_Presentation* self, 
         Handle_Prs3d_Presentation* aHandle)
     {
-        uu((Handle_Graphic3d_Structure*)self, (Handle_Graphic3d_Structure*)aHandle);
+        AssignGraphic3dStructure((Handle_Graphic3d_Structure*)self, (Handle_Graphic3d_Structure*)aHandle);
         return self;
     }
 
     internal static unsafe void ReleaseGraphic3dStructure(Handle_Graphic3d_Structure* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_PrsMgr_SequenceNodeOfPresentations* AssignPrsMgrSequenceNodeOfPresentations(Handle_PrsMgr_SequenceNodeOfPresentations* self, 
@@ -548,7 +548,7 @@ internal partial class Module1
     internal static unsafe Handle_PrsMgr_Presentation* AssignPrsMgrPresentation(Handle_PrsMgr_Presentation* self, 
         Handle_PrsMgr_Presentation* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -561,7 +561,7 @@ internal partial class Module1
 
     internal static unsafe void ReleasePrsMgrPresentation(Handle_PrsMgr_Presentation* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_PrsMgr_Prs* AssignPrsMgrPrs(Handle_PrsMgr_Prs* self, 
@@ -586,7 +586,7 @@ internal partial class Module1
     internal static unsafe Handle_Prs3d_Projector* AssignPrs3dProjector(Handle_Prs3d_Projector* self, 
         Handle_Prs3d_Projector* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -600,13 +600,13 @@ internal partial class Module1
     internal static unsafe Handle_Graphic2d_GraphicObject* AssignGraphic2dGraphicObject(Handle_Graphic2d_GraphicObject* self, 
         Handle_Graphic2d_GraphicObject* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
     internal static unsafe void DestroyPresentableObject(PrsMgr_PresentableObject* self)
     {
-        ang(self, 0);
+        DeletePresentableObject(self, 0);
     }
 
     internal static unsafe int GetPresentationType(PrsMgr_PresentableObject* self)
@@ -617,12 +617,12 @@ internal partial class Module1
 
     internal static unsafe void DestroySelectableObject(SelectMgr_SelectableObject* self)
     {
-        aod(self, 0);
+        DeleteSelectableObject(self, 0);
     }
 
     internal static unsafe void DestroyInteractiveObject(AIS_InteractiveObject* self)
     {
-        aog(self, 0);
+        DeleteInteractiveObject(self, 0);
     }
 
     internal static unsafe uint HasDisplayMode(AIS_InteractiveObject* self)
@@ -674,7 +674,7 @@ internal partial class Module1
     internal static unsafe Handle_Geom_Geometry* AssignGeomGeometry(Handle_Geom_Geometry* self, 
         Handle_Geom_Geometry* aHandle)
     {
-        ph((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
+        AssignMMgtTShared((Handle_MMgt_TShared*)self, (Handle_MMgt_TShared*)aHandle);
         return self;
     }
 
@@ -687,7 +687,7 @@ internal partial class Module1
 
     internal static unsafe void ReleaseGeomGeometry(Handle_Geom_Geometry* self)
     {
-        pj((Handle_MMgt_TShared*)self);
+        ReleaseMMgtTShared((Handle_MMgt_TShared*)self);
     }
 
     internal static unsafe Handle_Geom_Axis2Placement* AssignGeomAxis2Placement(Handle_Geom_Axis2Placement* self, 

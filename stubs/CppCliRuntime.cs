@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace CrtImplementationDetails
 {
-    // Its error message, an fz, lies at +0.
+    // Its error message, a gcroot_String, lies at +0.
     [StructLayout(LayoutKind.Sequential, Size = 4)]
     internal struct LanguageSupport { }
 
@@ -217,7 +217,7 @@ internal partial class Module1
     }
 
     // An iterator leaves its container's list of iterators.
-    internal static unsafe void nq(std._Iterator_base* self)
+    internal static unsafe void DestroyIteratorBase(std._Iterator_base* self)
     {
         if (self->Container != null)
         {
@@ -236,11 +236,11 @@ internal partial class Module1
     }
 
     // An iterator assigned from another joins the other's container's list.
-    internal static unsafe void no(std._Iterator_base* self, std._Iterator_base* other)
+    internal static unsafe void AssignIteratorBase(std._Iterator_base* self, std._Iterator_base* other)
     {
         if (self->Container != other->Container)
         {
-            nq(self);
+            DestroyIteratorBase(self);
             if (other->Container != null)
             {
                 self->Container = other->Container;

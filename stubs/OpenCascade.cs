@@ -26,7 +26,7 @@ internal partial class Module1
     private static extern IntPtr mmap(IntPtr address, UIntPtr length, int protection, int flags, int descriptor, IntPtr offset);
 
     // Standard::Allocate: a zeroed block from the low arena; a freed block of the same size is used again.
-    internal static unsafe void* aqo(uint size)
+    internal static unsafe void* StandardAllocate(uint size)
     {
         uint rounded = (size + 7u) & ~7u;
         lock (arenaLock)
@@ -77,7 +77,7 @@ internal partial class Module1
     }
 
     // Handle_Standard_Transient::BeginScope: one more reference to the object (+4 is its count).
-    internal static unsafe void anq(Handle_Standard_Transient* self)
+    internal static unsafe void BeginScope(Handle_Standard_Transient* self)
     {
         if (*(int*)self != NullHandle)
         {
@@ -101,7 +101,7 @@ internal partial class Module1
     }
 
     // Handle_Standard_Transient::Assign: leave the old object, take the new one (null gives a null handle).
-    internal static unsafe void aqd(Handle_Standard_Transient* self, Standard_Transient* item)
+    internal static unsafe void AssignItem(Handle_Standard_Transient* self, Standard_Transient* item)
     {
         int value = item != null ? (int)item : NullHandle;
         if (*(int*)self == value)
@@ -110,18 +110,18 @@ internal partial class Module1
         }
         EndScope(self);
         *(int*)self = value;
-        anq(self);
+        BeginScope(self);
     }
 
     // TopLoc_SListOfItemLocation::Assign: the list is its node's handle.
-    internal static unsafe TopLoc_SListOfItemLocation* aps(TopLoc_SListOfItemLocation* self, TopLoc_SListOfItemLocation* other)
+    internal static unsafe TopLoc_SListOfItemLocation* AssignList(TopLoc_SListOfItemLocation* self, TopLoc_SListOfItemLocation* other)
     {
-        ajc((Handle_Standard_Transient*)self, (Handle_Standard_Transient*)other);
+        SetStandardTransient((Handle_Standard_Transient*)self, (Handle_Standard_Transient*)other);
         return self;
     }
 
     // Quantity_Color::Assign: its three float components.
-    internal static unsafe Quantity_Color* aul(Quantity_Color* self, Quantity_Color* other)
+    internal static unsafe Quantity_Color* AssignColor(Quantity_Color* self, Quantity_Color* other)
     {
         for (int i = 0; i < 3; i++)
         {
@@ -131,7 +131,7 @@ internal partial class Module1
     }
 
     // TCollection_ExtendedString::Destroy: {buffer address, length}.
-    internal static unsafe void art(void* self)
+    internal static unsafe void FreeExtendedString(void* self)
     {
         int buffer = *(int*)self;
         if (buffer != 0)
@@ -171,13 +171,13 @@ internal partial class Module1
     }
 
     // TColStd_SequenceOfTransient::Clear: each node holds a handle.
-    internal static unsafe void aoh(TColStd_SequenceOfTransient* self)
+    internal static unsafe void ClearSequenceOfTransient(TColStd_SequenceOfTransient* self)
     {
         ClearSequence(self, node => ReleaseAt(node, 16));
     }
 
     // TopTools_SequenceOfShape::Clear: each node holds a shape {TShape handle, location's node handle, orientation}.
-    internal static unsafe void aoo(TopTools_SequenceOfShape* self)
+    internal static unsafe void ClearSequenceOfShape(TopTools_SequenceOfShape* self)
     {
         ClearSequence(self, node =>
         {
@@ -207,13 +207,13 @@ internal partial class Module1
     }
 
     // Graphic3d_MapOfStructure: structure handle keys.
-    internal static unsafe void aom(Graphic3d_MapOfStructure* self, uint flag)
+    internal static unsafe void DeleteMapOfStructure(Graphic3d_MapOfStructure* self, uint flag)
     {
         DestroyMap(self, flag, node => ReleaseAt(node, 12));
     }
 
     // AIS_DataMapOfIOStatus: object handle keys, status handle values.
-    internal static unsafe void anm(AIS_DataMapOfIOStatus* self, uint flag)
+    internal static unsafe void DeleteDataMapOfIOStatus(AIS_DataMapOfIOStatus* self, uint flag)
     {
         DestroyMap(self, flag, node =>
         {
@@ -223,23 +223,23 @@ internal partial class Module1
     }
 
     // AIS_DataMapOfILC: integer keys, local-context handle values.
-    internal static unsafe void aok(AIS_DataMapOfILC* self, uint flag)
+    internal static unsafe void DeleteDataMapOfILC(AIS_DataMapOfILC* self, uint flag)
     {
         DestroyMap(self, flag, node => ReleaseAt(node, 16));
     }
 
     // Storage_MapOfCallBack: string keys {buffer, length}, callback handle values.
-    internal static unsafe void aol(Storage_MapOfCallBack* self, uint flag)
+    internal static unsafe void DeleteMapOfCallBack(Storage_MapOfCallBack* self, uint flag)
     {
         DestroyMap(self, flag, node =>
         {
-            art(node + 12);
+            FreeExtendedString(node + 12);
             ReleaseAt(node, 20);
         });
     }
 
     // PTColStd_TransientPersistentMap: transient handle keys, persistent handle values.
-    internal static unsafe void anp(PTColStd_TransientPersistentMap* self, uint flag)
+    internal static unsafe void DeleteTransientPersistentMap(PTColStd_TransientPersistentMap* self, uint flag)
     {
         DestroyMap(self, flag, node =>
         {
@@ -259,23 +259,23 @@ internal partial class Module1
     }
 
     // PrsMgr_PresentableObject: its presentations are a sequence of handles at +8.
-    internal static unsafe void ang(PrsMgr_PresentableObject* self, uint flag)
+    internal static unsafe void DeletePresentableObject(PrsMgr_PresentableObject* self, uint flag)
     {
         ClearSequence((byte*)self + 8, node => ReleaseAt(node, 16));
         DestroyObject(self, flag);
     }
 
-    internal static unsafe void aod(SelectMgr_SelectableObject* self, uint flag)
+    internal static unsafe void DeleteSelectableObject(SelectMgr_SelectableObject* self, uint flag)
     {
-        ang((PrsMgr_PresentableObject*)self, flag);
+        DeletePresentableObject((PrsMgr_PresentableObject*)self, flag);
     }
 
-    internal static unsafe void aog(AIS_InteractiveObject* self, uint flag)
+    internal static unsafe void DeleteInteractiveObject(AIS_InteractiveObject* self, uint flag)
     {
-        aod((SelectMgr_SelectableObject*)self, flag);
+        DeleteSelectableObject((SelectMgr_SelectableObject*)self, flag);
     }
 
-    internal static unsafe void ans(IGESControl_Controller* self, uint flag)
+    internal static unsafe void DeleteIGESControlController(IGESControl_Controller* self, uint flag)
     {
         DestroyObject(self, flag);
     }

@@ -73,8 +73,8 @@ public unsafe class ModuleTests
             Module1.__native_vcclrit_reason = uint.MaxValue;
         }
 
-        var record = (int*)Module1.ajb(8);
-        var pointers = (int*)Module1.ajb(8);
+        var record = (int*)Module1.Allocate(8);
+        var pointers = (int*)Module1.Allocate(8);
         record[0] = unchecked((int)0xC0000005);
         pointers[0] = (int)record;
         Assert.Equal(0, Module1.UnwindFilter((_EXCEPTION_POINTERS*)pointers));
