@@ -167,7 +167,7 @@ internal partial class Module1
 
     internal static unsafe Handle_Standard_Transient* ConstructStandardTransient(Handle_Standard_Transient* self)
     {
-        *(int*)self = -16973824;
+        *(int*)self = NullHandle;
         return self;
     }
 
@@ -180,7 +180,7 @@ internal partial class Module1
         }
         else
         {
-            item = (Standard_Transient*)(-16973824);
+            item = (Standard_Transient*)NullHandle;
         }
         *(int*)self = (int)item;
         BeginScope(self);
