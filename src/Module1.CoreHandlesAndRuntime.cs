@@ -198,42 +198,32 @@ internal partial class Module1
     internal static unsafe Handle_Standard_Transient* SetStandardTransient(Handle_Standard_Transient* self, Handle_Standard_Transient* aHandle)
     {
         AssignItem(self, AccessStandardTransient(aHandle));
-        Handle_Standard_Transient* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe Standard_Transient* DereferenceStandardTransient(Handle_Standard_Transient* self)
     {
-        Standard_Transient* result = (Standard_Transient*)*(int*)self;
-        return result;
+        return (Standard_Transient*)*(int*)self;
     }
 
     internal static unsafe Standard_Transient* AccessStandardTransient(Handle_Standard_Transient* self)
     {
-        Standard_Transient* result = (Standard_Transient*)*(int*)self;
-        return result;
+        return (Standard_Transient*)*(int*)self;
     }
 
     internal static unsafe int EqualStandardTransient(Handle_Standard_Transient* self, Handle_Standard_Transient* right)
     {
-        int equal;
-        equal = *(int*)self == *(int*)right ? 1 : 0;
-        int result = equal;
-        return result;
+        return *(int*)self == *(int*)right ? 1 : 0;
     }
 
     internal static unsafe int NotEqualStandardTransient(Handle_Standard_Transient* self, Standard_Transient* right)
     {
-        int different;
-        different = !(*(int*)self == (nint)right) ? 1 : 0;
-        int result = different;
-        return result;
+        return *(int*)self != (nint)right ? 1 : 0;
     }
 
     internal static unsafe Standard_Transient* GetStandardTransient(Handle_Standard_Transient* self)
     {
-        Standard_Transient* result = (Standard_Transient*)*(int*)self;
-        return result;
+        return (Standard_Transient*)*(int*)self;
     }
 
     internal static unsafe Handle_MMgt_TShared* ConstructMMgtTShared(Handle_MMgt_TShared* self)
@@ -302,20 +292,17 @@ internal partial class Module1
 
     internal static unsafe Quantity_Color* SetQuantityColor(Quantity_Color* self, Quantity_Color* Other)
     {
-        Quantity_Color* result = AssignColor(self, Other);
-        return result;
+        return AssignColor(self, Other);
     }
 
     internal static unsafe int GetSequenceLength(TCollection_BaseSequence* self)
     {
-        int result = *(int*)((nint)self + 16);
-        return result;
+        return *(int*)((nint)self + 16);
     }
 
     internal static unsafe AIS_InteractiveContext* GetAISInteractiveContext(Handle_AIS_InteractiveContext* self)
     {
-        AIS_InteractiveContext* result = (AIS_InteractiveContext*)GetStandardTransient((Handle_Standard_Transient*)self);
-        return result;
+        return (AIS_InteractiveContext*)GetStandardTransient((Handle_Standard_Transient*)self);
     }
 
     internal static unsafe Handle_PrsMgr_PresentableObject* ConstructPrsMgrPresentableObject(Handle_PrsMgr_PresentableObject* self, PrsMgr_PresentableObject* anItem)
@@ -338,27 +325,23 @@ internal partial class Module1
 
     internal static unsafe SelectMgr_SelectionManager* GetSelectMgrSelectionManager(Handle_SelectMgr_SelectionManager* self)
     {
-        SelectMgr_SelectionManager* result = (SelectMgr_SelectionManager*)GetStandardTransient((Handle_Standard_Transient*)self);
-        return result;
+        return (SelectMgr_SelectionManager*)GetStandardTransient((Handle_Standard_Transient*)self);
     }
 
     internal static unsafe Handle_SelectMgr_SelectionManager* GetSelectionManager(AIS_InteractiveContext* self)
     {
-        Handle_SelectMgr_SelectionManager* result = (Handle_SelectMgr_SelectionManager*)((nint)self + 32);
-        return result;
+        return (Handle_SelectMgr_SelectionManager*)((nint)self + 32);
     }
 
     internal static unsafe TopLoc_SListOfItemLocation* SetTopLocSListOfItemLocation(TopLoc_SListOfItemLocation* self, TopLoc_SListOfItemLocation* Other)
     {
-        TopLoc_SListOfItemLocation* result = AssignList(self, Other);
-        return result;
+        return AssignList(self, Other);
     }
 
     internal static unsafe TopLoc_Location* SetTopLocLocation(TopLoc_Location* self, TopLoc_Location* other)
     {
         SetTopLocSListOfItemLocation((TopLoc_SListOfItemLocation*)self, (TopLoc_SListOfItemLocation*)other);
-        TopLoc_Location* result = self;
-        return result;
+        return self;
     }
 
     [SpecialName]
@@ -375,20 +358,17 @@ internal partial class Module1
 
     internal static unsafe uint ajr(AIS_InteractiveObject* self)
     {
-        uint result = (uint)(*(int*)((nint)self + 148));
-        return result;
+        return (uint)(*(int*)((nint)self + 148));
     }
 
     internal static unsafe int ajs(AIS_InteractiveObject* self)
     {
-        int result = *(int*)((nint)self + 192);
-        return result;
+        return *(int*)((nint)self + 192);
     }
 
     internal static unsafe TopoDS_Shape* GetShape(AIS_Shape* self)
     {
-        TopoDS_Shape* result = (TopoDS_Shape*)((nint)self + 208);
-        return result;
+        return (TopoDS_Shape*)((nint)self + 208);
     }
 
     internal static unsafe Handle_CDM_Document* ConstructCDMDocument(Handle_CDM_Document* self)
@@ -411,14 +391,12 @@ internal partial class Module1
     internal static unsafe Handle_TDocStd_Document* SetTDocStdDocument(Handle_TDocStd_Document* self, Handle_TDocStd_Document* aHandle)
     {
         AssignItem((Handle_Standard_Transient*)self, AccessStandardTransient((Handle_Standard_Transient*)aHandle));
-        Handle_TDocStd_Document* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe TDocStd_Document* GetTDocStdDocument(Handle_TDocStd_Document* self)
     {
-        TDocStd_Document* result = (TDocStd_Document*)GetStandardTransient((Handle_Standard_Transient*)self);
-        return result;
+        return (TDocStd_Document*)GetStandardTransient((Handle_Standard_Transient*)self);
     }
 
     internal static unsafe Handle_TDF_Attribute* ConstructTDFAttribute(Handle_TDF_Attribute* self)
@@ -440,8 +418,7 @@ internal partial class Module1
 
     internal static unsafe XCAFDoc_ShapeTool* GetXCAFDocShapeTool(Handle_XCAFDoc_ShapeTool* self)
     {
-        XCAFDoc_ShapeTool* result = (XCAFDoc_ShapeTool*)GetStandardTransient((Handle_Standard_Transient*)self);
-        return result;
+        return (XCAFDoc_ShapeTool*)GetStandardTransient((Handle_Standard_Transient*)self);
     }
 
     internal static unsafe Handle_CDM_Application* ConstructCDMApplication(Handle_CDM_Application* self)
@@ -458,38 +435,29 @@ internal partial class Module1
 
     internal static unsafe TDF_LabelNode* GetFirstChild(TDF_LabelNode* self)
     {
-        TDF_LabelNode* result = (TDF_LabelNode*)*(int*)((nint)self + 8);
-        return result;
+        return (TDF_LabelNode*)*(int*)((nint)self + 8);
     }
 
     internal static unsafe uint HasChild(TDF_Label* self)
     {
-        int hasNode;
-        hasNode = GetFirstChild((TDF_LabelNode*)*(int*)self) != null ? 1 : 0;
-        uint result = (uint)hasNode;
-        return result;
+        return GetFirstChild((TDF_LabelNode*)*(int*)self) != null ? 1u : 0u;
     }
 
     internal static unsafe TDF_Label* CopyTDFLabel(TDF_Label* self, TDF_Label* target)
     {
         AssignTDFLabel(target, self);
-        TDF_Label* result = target;
-        return result;
+        return target;
     }
 
     internal static unsafe uint HasMoreChildren(TDF_ChildIterator* self)
     {
-        int hasMore;
-        hasMore = *(int*)self != 0 ? 1 : 0;
-        uint result = (uint)hasMore;
-        return result;
+        return *(int*)self != 0 ? 1u : 0u;
     }
 
     internal static unsafe TDF_Label* GetChildLabel(TDF_ChildIterator* self, TDF_Label* target)
     {
         ConstructTDFLabel(target, (TDF_LabelNode**)self);
-        TDF_Label* result = target;
-        return result;
+        return target;
     }
 
     [SpecialName]
@@ -513,8 +481,7 @@ internal partial class Module1
 
     internal static unsafe TNaming_NamedShape* GetTNamingNamedShape(Handle_TNaming_NamedShape* self)
     {
-        TNaming_NamedShape* result = (TNaming_NamedShape*)GetStandardTransient((Handle_Standard_Transient*)self);
-        return result;
+        return (TNaming_NamedShape*)GetStandardTransient((Handle_Standard_Transient*)self);
     }
 
     internal static unsafe Handle_TDataStd_Real* ConstructTDataStdReal(Handle_TDataStd_Real* self)
@@ -531,8 +498,7 @@ internal partial class Module1
 
     internal static unsafe TDataStd_Real* GetTDataStdReal(Handle_TDataStd_Real* self)
     {
-        TDataStd_Real* result = (TDataStd_Real*)GetStandardTransient((Handle_Standard_Transient*)self);
-        return result;
+        return (TDataStd_Real*)GetStandardTransient((Handle_Standard_Transient*)self);
     }
 
     internal static unsafe Handle_TDataStd_Name* ConstructTDataStdName(Handle_TDataStd_Name* self)
@@ -549,8 +515,7 @@ internal partial class Module1
 
     internal static unsafe TDataStd_Name* GetTDataStdName(Handle_TDataStd_Name* self)
     {
-        TDataStd_Name* result = (TDataStd_Name*)GetStandardTransient((Handle_Standard_Transient*)self);
-        return result;
+        return (TDataStd_Name*)GetStandardTransient((Handle_Standard_Transient*)self);
     }
 
     internal static unsafe Handle_TDataStd_Comment* ConstructTDataStdComment(Handle_TDataStd_Comment* self)
@@ -567,8 +532,7 @@ internal partial class Module1
 
     internal static unsafe TDataStd_Comment* GetTDataStdComment(Handle_TDataStd_Comment* self)
     {
-        TDataStd_Comment* result = (TDataStd_Comment*)GetStandardTransient((Handle_Standard_Transient*)self);
-        return result;
+        return (TDataStd_Comment*)GetStandardTransient((Handle_Standard_Transient*)self);
     }
 
     internal static unsafe Handle_TDataStd_UAttribute* ConstructTDataStdUAttribute(Handle_TDataStd_UAttribute* self, TDataStd_UAttribute* anItem)
@@ -579,8 +543,7 @@ internal partial class Module1
 
     internal static unsafe TDataStd_UAttribute* GetTDataStdUAttribute(Handle_TDataStd_UAttribute* self)
     {
-        TDataStd_UAttribute* result = (TDataStd_UAttribute*)GetStandardTransient((Handle_Standard_Transient*)self);
-        return result;
+        return (TDataStd_UAttribute*)GetStandardTransient((Handle_Standard_Transient*)self);
     }
 
     internal static unsafe Handle_TDataStd_IntegerArray* ConstructTDataStdIntegerArray(Handle_TDataStd_IntegerArray* self, TDataStd_IntegerArray* anItem)
@@ -591,8 +554,7 @@ internal partial class Module1
 
     internal static unsafe TDataStd_IntegerArray* GetTDataStdIntegerArray(Handle_TDataStd_IntegerArray* self)
     {
-        TDataStd_IntegerArray* result = (TDataStd_IntegerArray*)GetStandardTransient((Handle_Standard_Transient*)self);
-        return result;
+        return (TDataStd_IntegerArray*)GetStandardTransient((Handle_Standard_Transient*)self);
     }
 
     internal static unsafe Handle_CDF_Application* ConstructCDFApplication(Handle_CDF_Application* self)
@@ -648,27 +610,23 @@ internal partial class Module1
     internal static unsafe Handle_FCApplicationOCC* SetFCApplicationOCC(Handle_FCApplicationOCC* self, Handle_FCApplicationOCC* aHandle)
     {
         AssignItem((Handle_Standard_Transient*)self, AccessStandardTransient((Handle_Standard_Transient*)aHandle));
-        Handle_FCApplicationOCC* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe Handle_FCApplicationOCC* SetFCApplicationOCC(Handle_FCApplicationOCC* self, FCApplicationOCC* anItem)
     {
         AssignItem((Handle_Standard_Transient*)self, (Standard_Transient*)anItem);
-        Handle_FCApplicationOCC* result = self;
-        return result;
+        return self;
     }
 
     internal static unsafe FCApplicationOCC* GetFCApplicationOCC(Handle_FCApplicationOCC* self)
     {
-        FCApplicationOCC* result = (FCApplicationOCC*)GetStandardTransient((Handle_Standard_Transient*)self);
-        return result;
+        return (FCApplicationOCC*)GetStandardTransient((Handle_Standard_Transient*)self);
     }
 
     internal static unsafe FCApplicationOCC* AccessFCApplicationOCC(Handle_FCApplicationOCC* self)
     {
-        FCApplicationOCC* result = (FCApplicationOCC*)GetStandardTransient((Handle_Standard_Transient*)self);
-        return result;
+        return (FCApplicationOCC*)GetStandardTransient((Handle_Standard_Transient*)self);
     }
 
     internal static unsafe void ReleaseTDataStdName(Handle_TDataStd_Name* self)
@@ -724,37 +682,25 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsInDllMain()
     {
-        int flag;
-        flag = __native_dllmain_reason != uint.MaxValue ? 1 : 0;
-        bool result = flag != 0;
-        return result;
+        return __native_dllmain_reason != uint.MaxValue;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsInProcessAttach()
     {
-        int flag;
-        flag = __native_dllmain_reason == 1u ? 1 : 0;
-        bool result = flag != 0;
-        return result;
+        return __native_dllmain_reason == 1u;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsInProcessDetach()
     {
-        int flag;
-        flag = __native_dllmain_reason == 0u ? 1 : 0;
-        bool result = flag != 0;
-        return result;
+        return __native_dllmain_reason == 0u;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsInVcclrit()
     {
-        int flag;
-        flag = __native_vcclrit_reason != uint.MaxValue ? 1 : 0;
-        bool result = flag != 0;
-        return result;
+        return __native_vcclrit_reason != uint.MaxValue;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -773,9 +719,7 @@ internal partial class Module1
             }
             else
             {
-                int flag;
-                flag = !IsInProcessAttach() && !IsInProcessDetach() ? 1 : 0;
-                result = flag != 0;
+                result = !IsInProcessAttach() && !IsInProcessDetach();
             }
         }
         return result;
@@ -783,9 +727,8 @@ internal partial class Module1
 
     internal static unsafe int DefaultDomainCallback(void* cookie)
     {
-        GC.KeepAlive((object)int.MaxValue);
-        int result = 0;
-        return result;
+        GC.KeepAlive(int.MaxValue);
+        return 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -807,15 +750,13 @@ internal partial class Module1
         {
             flag = 1;
         }
-        bool result = flag != 0;
-        return result;
+        return flag != 0;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsDefaultDomainEntered()
     {
-        bool result = DefaultDomainEntered;
-        return result;
+        return DefaultDomainEntered;
     }
 
     internal static void ResetInitialized()
@@ -862,10 +803,8 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe void RegisterUnloadEvents(CrtImplementationDetails.LanguageSupport* self)
     {
-        EventHandler handler = null;
         SetGCRoot((gcroot_String*)self, "The C++ module failed to load during registration for the unload events.\n");
-        handler = new EventHandler(OnDomainUnload);
-        RegisterUnloadHandler(handler);
+        RegisterUnloadHandler(new EventHandler(OnDomainUnload));
     }
 
     internal static void UninitializeAppDomain()
@@ -885,8 +824,7 @@ internal partial class Module1
             NativeInitializedByModule = false;
         }
         NativeInitialized = false;
-        int result = 0;
-        return result;
+        return 0;
     }
 
     [PrePrepareMethod()]
@@ -895,9 +833,7 @@ internal partial class Module1
     {
         if (Initialized != 0 && Interlocked.Exchange(ref Uninitialized, 1) == 0)
         {
-            int last;
-            last = Interlocked.Decrement(ref InitializationCount) == 0 ? 1 : 0;
-            bool isLast = last != 0;
+            bool isLast = Interlocked.Decrement(ref InitializationCount) == 0;
             UninitializeAppDomain();
             if (isLast)
             {
@@ -910,22 +846,17 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe void CleanupAfterFailure(CrtImplementationDetails.LanguageSupport* self, Exception innerException)
     {
-        Exception error = null;
-        bool isLast;
         try
         {
-            int last;
-            last = Interlocked.Decrement(ref InitializationCount) == 0 ? 1 : 0;
-            isLast = last != 0;
+            bool isLast = Interlocked.Decrement(ref InitializationCount) == 0;
             UninitializeAppDomain();
             if (isLast)
             {
                 ExitDefaultDomain();
             }
         }
-        catch (Exception caught)
+        catch (Exception error)
         {
-            error = caught;
             ThrowModuleLoadCleanupException(innerException, error);
         }
     }
@@ -934,9 +865,7 @@ internal partial class Module1
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     internal static unsafe void Initialize(CrtImplementationDetails.LanguageSupport* self)
     {
-        bool incremented;
-        Exception error = null;
-        incremented = false;
+        bool incremented = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
@@ -952,9 +881,8 @@ internal partial class Module1
             }
             InitializeModule(self);
         }
-        catch (Exception caught)
+        catch (Exception error)
         {
-            error = caught;
             if (incremented)
             {
                 CleanupAfterFailure(self, error);
@@ -977,7 +905,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe gcroot_String* ConstructGCRoot(gcroot_String* self)
     {
-        IntPtr pointer = (nint)GCHandle.Alloc((object)null);
+        IntPtr pointer = (nint)GCHandle.Alloc(null);
         *(int*)self = (int)pointer.ToPointer();
         return self;
     }
@@ -994,38 +922,29 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static unsafe gcroot_String* SetGCRoot(gcroot_String* self, string text)
     {
-        gcroot_String* result;
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
-        handle.Target = (object)text;
-        result = self;
-        return result;
+        handle.Target = text;
+        return self;
     }
 
     internal static unsafe string GetGCRoot(gcroot_String* self)
     {
-        string result;
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
-        result = (string)handle.Target;
-        return result;
+        return (string)handle.Target;
     }
 
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [SecurityPermission(SecurityAction.Assert, UnmanagedCode = true)]
     internal static unsafe int UnwindFilter(_EXCEPTION_POINTERS* pExPtrs)
     {
-        int result;
         EHExceptionRecord* record = (EHExceptionRecord*)*(int*)pExPtrs;
-        if (*(int*)record != -529697949)
-        {
-        }
-        else
+        if (*(int*)record == -529697949)
         {
             terminate();
         }
-        result = 0;
-        return result;
+        return 0;
     }
 
     [DebuggerStepThrough]
@@ -1035,7 +954,7 @@ internal partial class Module1
         if (LockHandle != null)
         {
             IntPtr pointer = new IntPtr(LockHandle);
-            result = (ValueType)GCHandle.FromIntPtr(pointer);
+            result = GCHandle.FromIntPtr(pointer);
         }
         else
         {
@@ -1055,10 +974,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsLockInitialized()
     {
-        int initialized;
-        initialized = GetLockObject() != null ? 1 : 0;
-        bool result = initialized != 0;
-        return result;
+        return GetLockObject() != null;
     }
 
     [DebuggerStepThrough]
@@ -1075,9 +991,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static void RemoveLockReference()
     {
-        byte positive;
-        positive = (byte)(LockReferenceCount > 0 ? 1 : 0);
-        Debug.Assert(positive != 0, "Reference count must be greater than zero");
+        Debug.Assert(LockReferenceCount > 0, "Reference count must be greater than zero");
         LockReferenceCount = LockReferenceCount - 1;
         if (LockReferenceCount == 0)
         {
@@ -1108,8 +1022,7 @@ internal partial class Module1
             EnterLock();
             taken = true;
         }
-        bool result = taken;
-        return result;
+        return taken;
     }
 
     [DebuggerStepThrough]
@@ -1122,8 +1035,7 @@ internal partial class Module1
             ExitLock();
             released = true;
         }
-        bool result = released;
-        return result;
+        return released;
     }
 
     [DebuggerStepThrough]
@@ -1131,8 +1043,7 @@ internal partial class Module1
     internal static bool TakeLockReference()
     {
         AddLockReference();
-        bool result = IsLockInitialized();
-        return result;
+        return IsLockInitialized();
     }
 
     [DebuggerStepThrough]

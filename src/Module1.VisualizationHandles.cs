@@ -611,8 +611,7 @@ internal partial class Module1
 
     internal static unsafe int GetPresentationType(PrsMgr_PresentableObject* self)
     {
-        int value = *(int*)((nint)self + 28);
-        return value;
+        return *(int*)((nint)self + 28);
     }
 
     internal static unsafe void DestroySelectableObject(SelectMgr_SelectableObject* self)
@@ -636,32 +635,27 @@ internal partial class Module1
         {
             flag = 0;
         }
-        uint value = (uint)flag;
-        return value;
+        return (uint)flag;
     }
 
     internal static unsafe int GetDisplayMode(AIS_InteractiveObject* self)
     {
-        int value = *(int*)((nint)self + 196);
-        return value;
+        return *(int*)((nint)self + 196);
     }
 
     internal static unsafe double GetTransparency(AIS_InteractiveObject* self)
     {
-        double value = *(double*)((nint)self + 136);
-        return value;
+        return *(double*)((nint)self + 136);
     }
 
     internal static unsafe uint HasColor(AIS_InteractiveObject* self)
     {
-        uint value = (uint)(*(int*)((nint)self + 152));
-        return value;
+        return (uint)(*(int*)((nint)self + 152));
     }
 
     internal static unsafe int GetInteractiveObjectValue(AIS_InteractiveObject* self)
     {
-        int value = *(int*)((nint)self + 124);
-        return value;
+        return *(int*)((nint)self + 124);
     }
 
     internal static unsafe Handle_AIS_Trihedron* AssignAISTrihedron(Handle_AIS_Trihedron* self, 
