@@ -156,13 +156,12 @@ internal partial class Module1
 
     internal static unsafe void DestroyTCollectionExtendedString(TCollection_ExtendedString* self)
     {
-        FreeExtendedString((void*)self);
+        FreeExtendedString(self);
     }
 
     internal static unsafe void* Allocate(uint size)
     {
-        void* memory = StandardAllocate(size);
-        return memory;
+        return StandardAllocate(size);
     }
 
     internal static unsafe Handle_Standard_Transient* ConstructStandardTransient(Handle_Standard_Transient* self)
